@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Brarovo.Card {
     public partial class ManagementServiceClient : System.ServiceModel.ClientBase<IManagementService>, IManagementService {
         
         /// <summary>
@@ -657,6 +656,5 @@ namespace Brarovo.Card {
                         filterType}, this.onEndImportCardsDelegate, this.onImportCardsCompletedDelegate, userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,10 +1,7 @@
 #pragma warning disable 1591
 
-namespace Brarovo.Card.MCServices {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ManagementServiceClient : System.ServiceModel.ClientBase<Brarovo.Card.MCServices.IManagementService>, Brarovo.Card.MCServices.IManagementService {
+    public partial class ManagementServiceClient : System.ServiceModel.ClientBase<IManagementService>, IManagementService {
         private System.IAsyncResult OnBeginGetAccessorGroups(object[] inValues, System.AsyncCallback callback, object asyncState) {
             return this.BeginGetAccessorGroups(callback, asyncState);
         }
@@ -17,7 +14,7 @@ namespace Brarovo.Card.MCServices {
         
         private void OnGetAccessorGroupsCompleted(object state) {
             if ((this.GetAccessorGroupsCompleted != null)) {
-                System.ServiceModel.ClientBase<Brarovo.Card.MCServices.IManagementService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Brarovo.Card.MCServices.IManagementService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IManagementService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManagementService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAccessorGroupsCompleted(this, new GetAccessorGroupsCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -591,6 +588,5 @@ namespace Brarovo.Card.MCServices {
             return this.BeginUpdateAccessorGroup(accessorGroupDTO, callback, asyncState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,7 @@
 namespace Brarovo.Card.Presentation
 {
     using System.Collections.Generic;
+    using Brarovo.Card.Presentation.DTO;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Text;
+using Brarovo.Card.Presentation.DTO;
 
 namespace Brarovo.Card.Presentation
 {

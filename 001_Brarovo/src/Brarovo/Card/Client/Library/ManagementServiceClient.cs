@@ -1,11 +1,8 @@
-namespace Brarovo.Card.Client.Library {
     using System.ServiceModel;
     using Brarovo.Card.Presentation.DTO;
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ManagementServiceClient : System.ServiceModel.ClientBase<IManagementService>, IManagementService {
         
         public void UpdateCardsByImportInfo(Brarovo.Card.Presentation.DTO.CardImportInfo[] cards, Brarovo.Card.Presentation.DTO.AssociationStrategy associationStrategy) {
@@ -574,4 +571,3 @@ namespace Brarovo.Card.Client.Library {
             return null;
         }
     }
-}

@@ -1,8 +1,5 @@
-namespace Brarovo.Card.Cup.V5.Survey {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ManagementServiceClient : System.ServiceModel.ClientBase<IManagementService>, IManagementService {
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -611,4 +608,3 @@ namespace Brarovo.Card.Cup.V5.Survey {
             this.UpdateInstanceNameAsync(instanceId, newName, null);
         }
     }
-}

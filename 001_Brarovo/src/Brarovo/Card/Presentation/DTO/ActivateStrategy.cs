@@ -1,0 +1,17 @@
+namespace Brarovo.Card.Presentation.DTO
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "ActivateStrategy", Namespace = "Brarovo.Card.Presentation.DTO")]
+    public class ActivateStrategy : Strategy
+    {
+
+        public override string TypeName
+        {
+            get
+            {
+                return global::Client.Library.Properties.Resources.CardActivation;
+            }
+        }
+    }
+}

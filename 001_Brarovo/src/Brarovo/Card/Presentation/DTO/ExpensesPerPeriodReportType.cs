@@ -1,0 +1,8 @@
+namespace Brarovo.Card.Presentation.DTO
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "ExpensesPerPeriodReportType", Namespace = "Brarovo.Card.Presentation.DTO")]
+    public enum ExpensesPerPeriodReportType : int
+    {
+    }
+}

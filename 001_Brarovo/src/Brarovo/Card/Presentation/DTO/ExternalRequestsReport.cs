@@ -1,0 +1,68 @@
+namespace Brarovo.Card.Presentation.DTO
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "ExternalRequestsReport", Namespace = "Brarovo.Card.Presentation.DTO")]
+    public class ExternalRequestsReport : object, System.Runtime.Serialization.IExtensibleDataObject
+    {
+
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        private System.DateTime DateFromField;
+
+        private System.DateTime DateToField;
+
+        private ExternalRequestItem[] ItemsField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateFrom
+        {
+            get
+            {
+                return this.DateFromField;
+            }
+            set
+            {
+                this.DateFromField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateTo
+        {
+            get
+            {
+                return this.DateToField;
+            }
+            set
+            {
+                this.DateToField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ExternalRequestItem[] Items
+        {
+            get
+            {
+                return this.ItemsField;
+            }
+            set
+            {
+                this.ItemsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Brarovo.Card.Presentation.DTO
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "OrganizationTransferStrategy", Namespace = "Brarovo.Card.Presentation.DTO")]
+    public class OrganizationTransferStrategy : Strategy
+    {
+
+        public override string TypeName
+        {
+            get
+            {
+                return global::Client.Library.Properties.Resources.ControllingWiring;
+            }
+        }
+
+        public override bool IsFinancial
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

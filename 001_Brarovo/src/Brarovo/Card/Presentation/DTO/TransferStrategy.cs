@@ -1,0 +1,25 @@
+namespace Brarovo.Card.Presentation.DTO
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "TransferStrategy", Namespace = "Brarovo.Card.Presentation.DTO")]
+    public class TransferStrategy : Strategy
+    {
+
+        public override string TypeName
+        {
+            get
+            {
+                return global::Client.Library.Properties.Resources.Wiring;
+            }
+        }
+
+        public override bool IsFinancial
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}
