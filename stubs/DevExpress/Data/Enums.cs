@@ -1,0 +1,32 @@
+// Stand-in for DevExpress WinForms (DevExpress.Data), written from this project's callers; not the real library.
+namespace DevExpress.Data
+{
+    public enum SummaryItemType
+    {
+        None,
+        Sum,
+        Min,
+        Max,
+        Count,
+        Average,
+        Custom
+    }
+
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
+    }
+
+    public enum UnboundColumnType
+    {
+        Bound,
+        Integer,
+        Decimal,
+        DateTime,
+        String,
+        Boolean,
+        Object
+    }
+}

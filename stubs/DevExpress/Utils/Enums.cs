@@ -1,0 +1,41 @@
+// Stand-in for DevExpress WinForms (DevExpress.Utils), written from this project's callers; not the real library.
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean
+    {
+        Default,
+        True,
+        False
+    }
+
+    public enum FormatType
+    {
+        None,
+        Numeric,
+        DateTime,
+        Custom
+    }
+
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+
+    public enum VertAlignment
+    {
+        Default,
+        Top,
+        Center,
+        Bottom
+    }
+
+    public enum WordWrap
+    {
+        Default,
+        Wrap,
+        NoWrap
+    }
+}
