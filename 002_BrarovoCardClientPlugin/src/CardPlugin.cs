@@ -13,7 +13,8 @@ namespace Brarovo.Card.Client.Plugin
         /// </summary>
         public string AdapterHost
         {
-            // Null or empty is allowed here; it is not read by the shown plugin code.
+            // Null or empty is allowed here; LoadSettings hands it to the service caller, which puts it
+            // into the endpoint addresses only when it is not empty.
             get; set;
         }
 
@@ -395,6 +396,7 @@ namespace Brarovo.Card.Client.Plugin
             SafeServiceCaller.Instance.SetConfigurationFile(string.IsNullOrEmpty(settings.ConfigurationFile)
                 ? Properties.Settings.Default.DefaultConfigurationFile
                 : settings.ConfigurationFile);
+            SafeServiceCaller.Instance.SetHostAddress(settings.AdapterHost);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace Brarovo.Card.Client.Plugin.Operation {
 			// Each strategy template is named after its type so the account editor can list them.
 			strategyTemplates.ForEach(strategy => { strategy.Name = strategy.TypeName; });
 			// The accessor starts inactive; its fields are filled in only when OK is pressed.
-			Accessor = new Brarovo.Card.Presentation.DTO.CardAccessor { Activity = Brarovo.Card.Presentation.DTO.ActivityStatus.INACTIVE };
+			Accessor = new Brarovo.Card.Presentation.DTO.CardAccessor { Activity = Brarovo.Card.Presentation.DTO.ActivityStatus.Inactive };
 			dateEditActivationFromDate.DateTime = DateTime.Now.Date;
 			RefreshDataSource(clients, accessorGroups);
 			return true;
@@ -73,16 +73,18 @@ namespace Brarovo.Card.Client.Plugin.Operation {
 			if (Accessor == null) {
 				Accessor = new Brarovo.Card.Presentation.DTO.CardAccessor();
 			}
-			Accessor.Activity = checkActivationNow.Checked ? Brarovo.Card.Presentation.DTO.ActivityStatus.ACTIVE : Brarovo.Card.Presentation.DTO.ActivityStatus.INACTIVE;
+			Accessor.Activity = checkActivationNow.Checked ? Brarovo.Card.Presentation.DTO.ActivityStatus.Active : Brarovo.Card.Presentation.DTO.ActivityStatus.Inactive;
 			// Only the date part is kept, so an activation date chosen today starts at midnight.
 			Accessor.ActivationDate = checkActivationFromDate.Checked ? dateEditActivationFromDate.DateTime.Date : (DateTime?)null; 
 			Accessor.CreationDate = DateTime.Now;
 			Accessor.ExternalId = editExternalId.Text;
 			Accessor.Group = comboAccessorGroup.SelectedItem as Brarovo.Card.Presentation.DTO.AccessorGroup;
-			Accessor.Owner = comboOwner.SelectedItem as Brarovo.Card.Presentation.DTO.Client;
+			// The "no owner" placeholder (empty Id) is sent as no owner.
+			Accessor.Owner = (comboOwner.SelectedItem as Brarovo.Card.Presentation.DTO.Client)?.Id == Guid.Empty ? null : comboOwner.SelectedItem as Brarovo.Card.Presentation.DTO.Client;
 			Accessor.Accounts = accounts != null ? accounts.ToArray() : null;
 			if (Accessor is Brarovo.Card.Presentation.DTO.CardAccessor) {
 				(Accessor as Brarovo.Card.Presentation.DTO.CardAccessor).Number = textNumber.Text;
+				(Accessor as Brarovo.Card.Presentation.DTO.CardAccessor).UseParentValidators = checkUseParentValidator.Checked;
 			}
 			// Counters that are not AccountableCounter become null entries in the array sent to
 			// the server.
@@ -176,7 +178,7 @@ namespace Brarovo.Card.Client.Plugin.Operation {
 			comboOwner.Properties.Items.Clear();
 			// The first owner entry is a placeholder client with an empty Id, so "no owner" can be
 			// picked like any other client.
-			comboOwner.Properties.Items.Add(new Brarovo.Card.Presentation.DTO.Client { Id = Guid.Empty, Name = Properties.AdministrationResources.NoData, LegalPosition = Brarovo.Card.Presentation.DTO.LegalPosition.PERSON });
+			comboOwner.Properties.Items.Add(new Brarovo.Card.Presentation.DTO.Client { Id = Guid.Empty, Name = Properties.AdministrationResources.NoData, LegalPosition = Brarovo.Card.Presentation.DTO.LegalPosition.Individual });
 			comboOwner.Properties.Items.AddRange(clients.ToArray());
 			comboAccessorGroup.SelectedIndex = -1;
 			comboAccessorGroup.Properties.Items.Clear();
@@ -194,10 +196,10 @@ namespace Brarovo.Card.Client.Plugin.Operation {
 			listBoxAccounts.Refresh();
 			// The list is replaced rather than refilled, so the list box is rebound to the new
 			// instance; the counter buttons index into this same list by SelectedIndex.
-			counters = accessorGroup.AccessorTemplate.Counters.Where(item => !item.IsDeleted).Select(item => item.Copy()).ToList();
+			counters = accessorGroup.AccessorTemplate.Counters.Where(item => !item.IsDeleted).Select(item => item.Copy()).Cast<Brarovo.Card.Presentation.DTO.AbstractCounter>().ToList();
 			listBoxCounters.DataSource = counters;
 			listBoxCounters.Refresh();
-			if (accessorGroup.AccessorTemplate.Activity == Brarovo.Card.Presentation.DTO.ActivityStatus.ACTIVE) {
+			if (accessorGroup.AccessorTemplate.Activity == Brarovo.Card.Presentation.DTO.ActivityStatus.Active) {
 				checkActivationNow.Checked = true;
 			} else if (accessorGroup.AccessorTemplate.ActivationDate != null) {
 				checkActivationFromDate.Checked = true;

@@ -217,9 +217,10 @@ namespace Brarovo.Card.Client.Plugin.Operation
 					adapter.HandleObjectDeletedEvent(string.Format(OperationResources.AccessorDeleteEventComment, accessor.ExternalId));
 					break;
 
-				// Restore performs no server call here; it only records a created event for the
-				// card found.
+				// Restore unmarks the deleted card on the server, then records a created event for
+				// the card found.
 				case NonCashCardOperation.Restore:
+					ClientCallHelper.ExecuteManagementCall(client => client.UnmarkDeleted(accessor.Id));
 					adapter.HandleObjectCreatedEvent(string.Format(OperationResources.AccessorRestoreEventComment, accessor.ExternalId));
 					break;
 			}

@@ -124,7 +124,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
 			// A new Guid is created on every call. The service is passed by its External value,
 			// and the amount comes from spinValue, which is shown to two decimals.
 			return ClientCallHelper.ExecutePOSCall(
-				posClient => posClient.Execute(Guid.NewGuid(), source, destination, service.External, spinValue.Value));
+				posClient => { posClient.Execute(Guid.NewGuid(), source, destination, service.External, spinValue.Value); });
 		}
 	}
 }

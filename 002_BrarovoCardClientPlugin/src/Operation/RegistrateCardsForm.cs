@@ -257,7 +257,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
         {
             // The activation choice follows the group template: activated means activate now, a
             // stored date means activate from that date, otherwise no activation.
-            if (accessorGroup.AccessorTemplate.Activity == ActivityStatus.Activated)
+            if (accessorGroup.AccessorTemplate.Activity == ActivityStatus.Active)
                 checkActivationNow.Checked = true;
             else
                 if (accessorGroup.AccessorTemplate.ActivationDate != null)

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using Brarovo.Card.Client.Plugin.Helpers.DataFilters;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
 using Brarovo.Common;
@@ -133,7 +132,7 @@ namespace Brarovo.Card.Client.Plugin.Report
 		private void FillOperationsFilter()
 		{
 			services.Clear();
-			services.AddRange(Helpers.ClientCallHelper.ExecuteReportingCall(client => client.GetServices()));
+			services.AddRange(Helpers.ClientCallHelper.ExecuteReportingCall(client => client.GetServices()) ?? new Service[0]);
 
 			// Filling runs inside LongTaskDialog, so the control refresh goes through the helper
 			// bound to the control.
@@ -143,7 +142,7 @@ namespace Brarovo.Card.Client.Plugin.Report
 		private void FillAccessorGroupsFilter()
 		{
 			accessorGroups.Clear();
-			accessorGroups.AddRange(Helpers.ClientCallHelper.ExecuteReportingCall(client => client.GetAccessorGroups()));
+			accessorGroups.AddRange(Helpers.ClientCallHelper.ExecuteReportingCall(client => client.GetAccessorGroups()) ?? new AccessorGroup[0]);
 
 			Helpers.WinFormsHelper.ExecuteInOwnThread(checkedListAccessorGroups, checkedListAccessorGroups.Refresh);
 		}

@@ -9,7 +9,7 @@ using Brarovo.UI.Common.Controls;
 
 namespace Brarovo.Card.Client.Plugin.Report
 {
-	public class CardStateStatisticInPeriodReport : ReportControl
+	public partial class CardStateStatisticInPeriodReport : ReportControl
 	{
 		public CardStateStatisticInPeriodReport()
 		{
@@ -96,7 +96,7 @@ namespace Brarovo.Card.Client.Plugin.Report
 		private void FillAccessorGroupsFilter()
 		{
 			accessorGroups.Clear();
-			accessorGroups.AddRange(ClientCallHelper.ExecuteReportingCall(client => client.GetAccessorGroups()));
+			accessorGroups.AddRange(ClientCallHelper.ExecuteReportingCall(client => client.GetAccessorGroups()) ?? new AccessorGroup[0]);
 			WinFormsHelper.ExecuteInOwnThread(checkedListAccessorGroups, checkedListAccessorGroups.Refresh);
 		}
 

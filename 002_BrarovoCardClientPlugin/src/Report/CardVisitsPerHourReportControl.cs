@@ -188,7 +188,7 @@ namespace Brarovo.Card.Client.Plugin.Report
         private void FillAccessorGroupsFilter()
         {
             accessorGroups.Clear();
-            accessorGroups.AddRange(ClientCallHelper.ExecuteReportingCall(client => client.GetAccessorGroups()));
+            accessorGroups.AddRange(ClientCallHelper.ExecuteReportingCall(client => client.GetAccessorGroups()) ?? new AccessorGroup[0]);
             WinFormsHelper.ExecuteInOwnThread(checkedListAccessorGroups, checkedListAccessorGroups.Refresh);
         }
 

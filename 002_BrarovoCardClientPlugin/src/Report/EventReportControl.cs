@@ -148,7 +148,7 @@ namespace Brarovo.Card.Client.Plugin.Report
     private void RefreshEventTypeFilter()
     {
       types.Clear();
-      types.AddRange(ClientCallHelper.ExecuteReportingCall(client => client.GetAllEventTypes()));
+      types.AddRange(ClientCallHelper.ExecuteReportingCall(client => client.GetAllEventTypes()) ?? new EventType[0]);
       WinFormsHelper.ExecuteInOwnThread(checkedListEventTypes, checkedListEventTypes.Refresh);
 
       eventTypes.Clear();

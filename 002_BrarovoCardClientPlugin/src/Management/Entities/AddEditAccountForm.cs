@@ -23,12 +23,12 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <summary>
         /// Возможные услуги для счетов.
         /// </summary>
-        private readonly IEnumerable<Service> services;
+        private readonly IEnumerable<Presentation.DTO.Service> services;
 
         /// <summary>
         /// Типы счетчиков для счетов.
         /// </summary>
-        private readonly IEnumerable<CounterType> counterTypes;
+        private readonly IEnumerable<Presentation.DTO.CounterType> counterTypes;
 
         /// <summary>
         /// Создает новый экземпляр формы с конструкторами по умолчанию.
@@ -51,7 +51,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <param name="services">Доступные операции.</param>
         /// <param name="counterTypes">Доступные типы счетчиков.</param>
         public AddEditAccountForm(string caption, Account account, IEnumerable<Strategy> strategies,
-            IEnumerable<Service> services, IEnumerable<CounterType> counterTypes) : this()
+            IEnumerable<Presentation.DTO.Service> services, IEnumerable<Presentation.DTO.CounterType> counterTypes) : this()
         {
             Text = caption;
             Account = account;

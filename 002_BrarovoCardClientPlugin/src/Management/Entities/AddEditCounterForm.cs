@@ -87,7 +87,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <summary>
         /// Операции начисления/списания с идентификаторами.
         /// </summary>
-        private readonly IEnumerable<Service> operations;
+        private readonly IEnumerable<Presentation.DTO.Service> operations;
 
         private IContainer components;
         private SimpleButton buttonCancel;
@@ -160,8 +160,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <param name="counterTypes">Типы счетчиков.</param>
         protected AddEditCounterForm(IDictionary<String, String> filters,
             String filterCaption,
-            IEnumerable<Service> operations,
-            IEnumerable<CounterType> counterTypes)
+            IEnumerable<Presentation.DTO.Service> operations,
+            IEnumerable<Presentation.DTO.CounterType> counterTypes)
         {
             // The controls must exist before any of the setup below touches them.
             InitializeComponent();
@@ -207,8 +207,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             Type counterType,
             IDictionary<String, String> filters,
             String filterCaption,
-            IEnumerable<Service> operations,
-            IEnumerable<CounterType> counterTypes)
+            IEnumerable<Presentation.DTO.Service> operations,
+            IEnumerable<Presentation.DTO.CounterType> counterTypes)
             : this(filters, filterCaption, operations, counterTypes)
         {
             Text = caption;
@@ -241,8 +241,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             AbstractCounter counter,
             IDictionary<String, String> filters,
             String filterCaption,
-            IEnumerable<Service> operations,
-            IEnumerable<CounterType> counterTypes)
+            IEnumerable<Presentation.DTO.Service> operations,
+            IEnumerable<Presentation.DTO.CounterType> counterTypes)
             : this(filters, filterCaption, operations, counterTypes)
         {
             Text = caption;
@@ -274,8 +274,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             Counter.InfoMode = checkInfoMode.Checked;
             // CounterType.Empty is a sentinel item in the combo. It is stored as null, which
             // mirrors RefreshDataSource mapping null to Empty.
-            Counter.CounterType = CounterType.Empty.Equals(comboCounterType.SelectedItem)
-                ? null : comboCounterType.SelectedItem as CounterType;
+            Counter.CounterType = Presentation.DTO.CounterType.Empty.Equals(comboCounterType.SelectedItem)
+                ? null : comboCounterType.SelectedItem as Presentation.DTO.CounterType;
                 
             // A period control object always exists after this. Disabling then only clears
             // IsActive and keeps the stored settings.
@@ -344,12 +344,12 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             if (Counter.CustomMessages == null) Counter.CustomMessages = new Dictionary<ErrorCode, String>();
             else Counter.CustomMessages.Clear();
             // Only non-empty messages are added, so each error code has at most one entry.
-            if (!String.IsNullOrEmpty(textMinLimitMessage.Text)) Counter.CustomMessages.Add(ErrorCode.MinValueExceed, textMinLimitMessage.Text);
-            if (!String.IsNullOrEmpty(textMaxLimitMessage.Text)) Counter.CustomMessages.Add(ErrorCode.MaxValueExceed, textMaxLimitMessage.Text);
+            if (!String.IsNullOrEmpty(textMinLimitMessage.Text)) Counter.CustomMessages.Add(ErrorCode.BELOW_MINIMUM_LIMIT, textMinLimitMessage.Text);
+            if (!String.IsNullOrEmpty(textMaxLimitMessage.Text)) Counter.CustomMessages.Add(ErrorCode.ABOVE_MAXIMUM_LIMIT, textMaxLimitMessage.Text);
 
             // Operations are saved as their ids, in list order.
-            Counter.MinValueServices = listBoxMinLimitOperations.Items.Cast<Service>().Select(item => item.Id).ToArray();
-            Counter.MaxValueServices = listBoxMaxLimitOperations.Items.Cast<Service>().Select(item => item.Id).ToArray();
+            Counter.MinValueServices = listBoxMinLimitOperations.Items.Cast<Presentation.DTO.Service>().Select(item => item.Id).ToArray();
+            Counter.MaxValueServices = listBoxMaxLimitOperations.Items.Cast<Presentation.DTO.Service>().Select(item => item.Id).ToArray();
         }
 
         /// <summary>
@@ -550,7 +550,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             textCode.Text = Counter.Code;
             textDefaultValue.EditValue = Counter.DefaultValue;
             // A null counter type is shown as the Empty sentinel item.
-            comboCounterType.SelectedItem = Counter.CounterType ?? CounterType.Empty;
+            comboCounterType.SelectedItem = Counter.CounterType ?? Presentation.DTO.CounterType.Empty;
             checkInfoMode.Checked = Counter.InfoMode;
 
             // Each section is loaded after the menus are filled, so the items to select already
@@ -595,8 +595,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
                 // field back as null.
                 textLimitsValidatorMinimum.Text = Counter.LimitsValidator.Minimum.HasValue ? Counter.LimitsValidator.Minimum.ToString() : "";
                 textLimitsValidatorMaximum.Text = Counter.LimitsValidator.Maximum.HasValue ? Counter.LimitsValidator.Maximum.ToString() : "";
-                if (Counter.CustomMessages.ContainsKey(ErrorCode.MinValueExceed)) textMinLimitMessage.Text = Counter.CustomMessages[ErrorCode.MinValueExceed];
-                if (Counter.CustomMessages.ContainsKey(ErrorCode.MaxValueExceed)) textMaxLimitMessage.Text = Counter.CustomMessages[ErrorCode.MaxValueExceed];
+                if (Counter.CustomMessages.ContainsKey(ErrorCode.BELOW_MINIMUM_LIMIT)) textMinLimitMessage.Text = Counter.CustomMessages[ErrorCode.BELOW_MINIMUM_LIMIT];
+                if (Counter.CustomMessages.ContainsKey(ErrorCode.ABOVE_MAXIMUM_LIMIT)) textMaxLimitMessage.Text = Counter.CustomMessages[ErrorCode.ABOVE_MAXIMUM_LIMIT];
 
                 // A null service list leaves the operation list empty.
                 if (Counter.MinValueServices != null) SetLimitOperations(Counter.MinValueServices, listBoxMinLimitOperations);
@@ -697,12 +697,12 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// Заполняет выпадающий список типов счетчиков.
         /// </summary>
         /// <param name="counterTypes">Типы счетчико.</param>
-        private void SetCounterTypeCombo(IEnumerable<CounterType> counterTypes)
+        private void SetCounterTypeCombo(IEnumerable<Presentation.DTO.CounterType> counterTypes)
         {
             comboCounterType.Properties.Items.Clear();
 
             // The Empty sentinel is always the first item and stands for no type.
-            comboCounterType.Properties.Items.Add(CounterType.Empty);
+            comboCounterType.Properties.Items.Add(Presentation.DTO.CounterType.Empty);
             // counterTypes is enumerated here and has to be non-null.
             comboCounterType.Properties.Items.AddRange(counterTypes.ToArray());
         }

@@ -106,24 +106,24 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             sourceCounters.Clear();
             foreach (var strategyMember in sources)
             {
-                if (strategyMember.Member is Organization)
+                if (strategyMember.Member is Presentation.DTO.Organization)
                 {
                     if (accountCounters)
-                        sourceCounters.AddRange((strategyMember.Member as Organization).Accounts.Where(ac => !ac.IsDeleted).SelectMany(
+                        sourceCounters.AddRange((strategyMember.Member as Presentation.DTO.Organization).Accounts.Where(ac => !ac.IsDeleted).SelectMany(
                                                         account => account.Counters.Where(co => !co.IsDeleted).Select(counter => counter.Code))
                                                        .Distinct());
                     else
-                        sourceCounters.AddRange((strategyMember.Member as Organization).Counters.Where(co => !co.IsDeleted).Select(
+                        sourceCounters.AddRange((strategyMember.Member as Presentation.DTO.Organization).Counters.Where(co => !co.IsDeleted).Select(
                                                         counter => counter.Code).Distinct());
                 }
-                else if (strategyMember.Member is AccessorGroup)
+                else if (strategyMember.Member is Presentation.DTO.AccessorGroup)
                 {
                     if (accountCounters)
-                        sourceCounters.AddRange((strategyMember.Member as AccessorGroup).AccessorTemplate.Accounts.Where(ac => !ac.IsDeleted).SelectMany(
+                        sourceCounters.AddRange((strategyMember.Member as Presentation.DTO.AccessorGroup).AccessorTemplate.Accounts.Where(ac => !ac.IsDeleted).SelectMany(
                                                         account => account.Counters.Where(co => !co.IsDeleted).Select(counter => counter.Code))
                                                        .Distinct());
                     else
-                        sourceCounters.AddRange((strategyMember.Member as AccessorGroup).AccessorTemplate.Counters.Where(co => !co.IsDeleted).Select(
+                        sourceCounters.AddRange((strategyMember.Member as Presentation.DTO.AccessorGroup).AccessorTemplate.Counters.Where(co => !co.IsDeleted).Select(
                                                     counter => counter.Code).Distinct());
                 }
             }
@@ -135,24 +135,24 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             destinationCounters.Clear();
             foreach (var strategyMember in destinations)
             {
-                if (strategyMember.Member is Organization)
+                if (strategyMember.Member is Presentation.DTO.Organization)
                 {
                     if (accountCounters)
-                        destinationCounters.AddRange((strategyMember.Member as Organization).Accounts.Where(ac => !ac.IsDeleted).SelectMany(
+                        destinationCounters.AddRange((strategyMember.Member as Presentation.DTO.Organization).Accounts.Where(ac => !ac.IsDeleted).SelectMany(
                                                           account => account.Counters.Where(co => !co.IsDeleted).Select(counter => counter.Code))
                                                          .Distinct());
                     else
-                        destinationCounters.AddRange((strategyMember.Member as Organization).Counters.Where(co => !co.IsDeleted).Select(
+                        destinationCounters.AddRange((strategyMember.Member as Presentation.DTO.Organization).Counters.Where(co => !co.IsDeleted).Select(
                                                                  counter => counter.Code).Distinct());
                 }
-                else if (strategyMember.Member is AccessorGroup)
+                else if (strategyMember.Member is Presentation.DTO.AccessorGroup)
                 {
                     if (accountCounters)
-                        destinationCounters.AddRange((strategyMember.Member as AccessorGroup).AccessorTemplate.Accounts.Where(ac => !ac.IsDeleted).SelectMany(
+                        destinationCounters.AddRange((strategyMember.Member as Presentation.DTO.AccessorGroup).AccessorTemplate.Accounts.Where(ac => !ac.IsDeleted).SelectMany(
                                                                  account => account.Counters.Where(co => !co.IsDeleted).Select(counter => counter.Code))
                                                                 .Distinct());
                     else
-                        destinationCounters.AddRange((strategyMember.Member as AccessorGroup).AccessorTemplate.Counters.Where(co => !co.IsDeleted).Select(
+                        destinationCounters.AddRange((strategyMember.Member as Presentation.DTO.AccessorGroup).AccessorTemplate.Counters.Where(co => !co.IsDeleted).Select(
                                                             counter => counter.Code).Distinct());
                 }
             }

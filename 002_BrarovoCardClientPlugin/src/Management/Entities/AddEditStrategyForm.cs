@@ -12,9 +12,9 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 		private readonly List<StrategyMember> sources = new List<StrategyMember>();
 		private readonly List<StrategyMember> destinations = new List<StrategyMember>();
 
-		private readonly List<Organization> organizations = new List<Organization>();
-		private readonly List<AccessorGroup> accessorGroups = new List<AccessorGroup>();
-		private List<AccountType> accountTypes;
+		private readonly List<Presentation.DTO.Organization> organizations = new List<Presentation.DTO.Organization>();
+		private readonly List<Presentation.DTO.AccessorGroup> accessorGroups = new List<Presentation.DTO.AccessorGroup>();
+		private List<Presentation.DTO.AccountType> accountTypes;
 		private readonly List<CustomResponseTemplateItem> responseItems = new List<CustomResponseTemplateItem>();
 
 		/// <summary>
@@ -32,8 +32,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 		}
 
 		public AddEditStrategyForm(string caption, Strategy strategy,
-			IEnumerable<Organization> organizations, IEnumerable<AccessorGroup> accessorGroups,
-			IEnumerable<AccountType> accountTypes) : this()
+			IEnumerable<Presentation.DTO.Organization> organizations, IEnumerable<Presentation.DTO.AccessorGroup> accessorGroups,
+			IEnumerable<Presentation.DTO.AccountType> accountTypes) : this()
 		{
 			Text = caption;
 			Strategy = strategy;
@@ -139,13 +139,13 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			Strategy.SourceOrganizations.Clear();
 			foreach (var item in sources)
 			{
-				if (item.Member is Organization)
+				if (item.Member is Presentation.DTO.Organization)
 				{
-					Strategy.SourceOrganizations.Add(item.Member as Organization, item.AccountType);
+					Strategy.SourceOrganizations.Add(item.Member as Presentation.DTO.Organization, item.AccountType);
 				}
-				else if (item.Member is AccessorGroup)
+				else if (item.Member is Presentation.DTO.AccessorGroup)
 				{
-					Strategy.SourceAccessorGroups.Add(item.Member as AccessorGroup, item.AccountType);
+					Strategy.SourceAccessorGroups.Add(item.Member as Presentation.DTO.AccessorGroup, item.AccountType);
 				}
 			}
 
@@ -153,13 +153,13 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			Strategy.DestinationAccessorGroups.Clear();
 			foreach (var item in destinations)
 			{
-				if (item.Member is Organization)
+				if (item.Member is Presentation.DTO.Organization)
 				{
-					Strategy.DestinationOrganizations.Add(item.Member as Organization, item.AccountType);
+					Strategy.DestinationOrganizations.Add(item.Member as Presentation.DTO.Organization, item.AccountType);
 				}
-				else if (item.Member is AccessorGroup)
+				else if (item.Member is Presentation.DTO.AccessorGroup)
 				{
-					Strategy.DestinationAccessorGroups.Add(item.Member as AccessorGroup, item.AccountType);
+					Strategy.DestinationAccessorGroups.Add(item.Member as Presentation.DTO.AccessorGroup, item.AccountType);
 				}
 			}
 
@@ -241,7 +241,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			SetOkButtonEnabledByErrors();
 		}
 
-		private void RefreshDataSource(IEnumerable<AccountType> allAccountTypes)
+		private void RefreshDataSource(IEnumerable<Presentation.DTO.AccountType> allAccountTypes)
 		{
 			// Setting the text fires textName_EditValueChanged, which updates the name error and
 			// the OK button state.
@@ -252,7 +252,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			// without null checks.
 			if (Strategy.SourceOrganizations == null)
 			{
-				Strategy.SourceOrganizations = new Dictionary<Organization, AccountType>();
+				Strategy.SourceOrganizations = new Dictionary<Presentation.DTO.Organization, Presentation.DTO.AccountType>();
 			}
 			foreach (var organization in Strategy.SourceOrganizations)
 			{
@@ -260,7 +260,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			}
 			if (Strategy.SourceAccessorGroups == null)
 			{
-				Strategy.SourceAccessorGroups = new Dictionary<AccessorGroup, AccountType>();
+				Strategy.SourceAccessorGroups = new Dictionary<Presentation.DTO.AccessorGroup, Presentation.DTO.AccountType>();
 			}
 			foreach (var group in Strategy.SourceAccessorGroups)
 			{
@@ -270,7 +270,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			destinations.Clear();
 			if (Strategy.DestinationOrganizations == null)
 			{
-				Strategy.DestinationOrganizations = new Dictionary<Organization, AccountType>();
+				Strategy.DestinationOrganizations = new Dictionary<Presentation.DTO.Organization, Presentation.DTO.AccountType>();
 			}
 			foreach (var organization in Strategy.DestinationOrganizations)
 			{
@@ -278,7 +278,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			}
 			if (Strategy.DestinationAccessorGroups == null)
 			{
-				Strategy.DestinationAccessorGroups = new Dictionary<AccessorGroup, AccountType>();
+				Strategy.DestinationAccessorGroups = new Dictionary<Presentation.DTO.AccessorGroup, Presentation.DTO.AccountType>();
 			}
 			foreach (var group in Strategy.DestinationAccessorGroups)
 			{
@@ -332,7 +332,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			// OrganizationTransferStrategy. Otherwise null is passed to AddStrategyMemberForm.
 			if (Strategy is OrganizationTransferStrategy)
 			{
-				accountTypes = new List<AccountType>(allAccountTypes);
+				accountTypes = new List<Presentation.DTO.AccountType>(allAccountTypes);
 			}
 			else
 			{
@@ -365,13 +365,13 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			foreach (var member in strategy.UseSource ? sources : destinations)
 			{
 				IEnumerable<Account> accounts = null;
-				if (member.Member is Organization)
+				if (member.Member is Presentation.DTO.Organization)
 				{
-					accounts = (member.Member as Organization).Accounts.Where(ac => !ac.IsDeleted);
+					accounts = (member.Member as Presentation.DTO.Organization).Accounts.Where(ac => !ac.IsDeleted);
 				}
-				else if (member.Member is AccessorGroup)
+				else if (member.Member is Presentation.DTO.AccessorGroup)
 				{
-					accounts = (member.Member as AccessorGroup).Accounts.Where(ac => !ac.IsDeleted);
+					accounts = (member.Member as Presentation.DTO.AccessorGroup).Accounts.Where(ac => !ac.IsDeleted);
 				}
 
 				if (accounts != null)

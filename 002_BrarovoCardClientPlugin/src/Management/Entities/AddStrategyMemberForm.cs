@@ -17,7 +17,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <summary>
         /// Доступные типы счетов в форме.
         /// </summary>
-        private readonly IEnumerable<AccountType> accountTypes;
+        private readonly IEnumerable<Presentation.DTO.AccountType> accountTypes;
 
         /// <summary>
         /// Используются ли типы счетов в форме.
@@ -41,7 +41,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <param name="useAccountType">Нужны ли при работе типы счетов.</param>
         /// <param name="accountTypesToUse">Типы счетов, которые можно использовать в форме.</param>
         internal AddStrategyMemberForm(IEnumerable<StrategyMember> strategyMembers, bool useAccountType,
-            IEnumerable<AccountType> accountTypesToUse) : this()
+            IEnumerable<Presentation.DTO.AccountType> accountTypesToUse) : this()
         {
             // The member list is bound before useAccountType and accountTypes are assigned. Any
             // selection event raised by binding runs the handler with the defaults, true and null.
@@ -74,13 +74,13 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             }
 
             // An organization offers the types of its own accounts that are not deleted.
-            if(strategyMember.Member is Organization)
+            if(strategyMember.Member is Presentation.DTO.Organization)
             {
-                var accountTypes = (from account in (strategyMember.Member as Organization).Accounts
+                var accountTypes = (from account in (strategyMember.Member as Presentation.DTO.Organization).Accounts
                                     where !account.IsDeleted select account.AccountType).ToList();
                 listBoxAccountType.Items.AddRange(accountTypes.ToArray());
             }
-            else if(strategyMember.Member is AccessorGroup)
+            else if(strategyMember.Member is Presentation.DTO.AccessorGroup)
             {
                 // A group takes the types given to the constructor whenever that list is not null,
                 // even if it is empty. Only a null list falls back to the group's template
@@ -91,7 +91,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
                 }
                 else
                 {
-                    var accountTypes = (from account in (strategyMember.Member as AccessorGroup).AccessorTemplate.Accounts
+                    var accountTypes = (from account in (strategyMember.Member as Presentation.DTO.AccessorGroup).AccessorTemplate.Accounts
                                         where !account.IsDeleted select account.AccountType).ToList();
                     listBoxAccountType.Items.AddRange(accountTypes.ToArray());
                 }
@@ -109,7 +109,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
             if(listBoxMember.SelectedItem is StrategyMember)
             {
                 StrategyMember = new StrategyMember((listBoxMember.SelectedItem as StrategyMember).Member,
-                    listBoxAccountType.SelectedItem as AccountType);
+                    listBoxAccountType.SelectedItem as Presentation.DTO.AccountType);
             }
             else
             {

@@ -11,6 +11,9 @@ using Brarovo.Card.Client.Plugin.Properties;
 namespace Brarovo.Card.Client.Plugin.Management.Entities.AccessorGroup
 {
 	using AccessorGroup = Brarovo.Card.Presentation.DTO.AccessorGroup;
+	using AccountType = Brarovo.Card.Presentation.DTO.AccountType;
+	using CounterType = Brarovo.Card.Presentation.DTO.CounterType;
+	using Service = Brarovo.Card.Presentation.DTO.Service;
 
 	internal partial class AddEditAccessorGroupForm : EntityForm
 	{
@@ -81,14 +84,14 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.AccessorGroup
 			{
 				AccessorGroup.AccessorTemplate = new Accessor();
 			}
-			AccessorGroup.AccessorTemplate.Activity = ActivityStatus.Block;
+			AccessorGroup.AccessorTemplate.Activity = ActivityStatus.Inactive;
 			AccessorGroup.AccessorTemplate.Accounts = accountTypes.Select(item => item.Value as Account).ToArray();
 			AccessorGroup.AccessorTemplate.Counters = counters.Select(item => item as AccountableCounter).ToArray();
 			AccessorGroup.AccessorTemplate.ActivationDate = DateTime.MaxValue;
 			AccessorGroup.AccessorTemplate.CreationDate = DateTime.Now;
 			// Only the "now" choice gives Activate. The "from date" and "no activation" choices
 			// both leave the template blocked.
-			AccessorGroup.AccessorTemplate.Activity = checkActivationNow.Checked ? ActivityStatus.Activate : ActivityStatus.Block;
+			AccessorGroup.AccessorTemplate.Activity = checkActivationNow.Checked ? ActivityStatus.Active : ActivityStatus.Inactive;
 			// Only the date part is kept, so a chosen date means midnight of that day. The value
 			// is null unless "from date" is checked.
 			AccessorGroup.AccessorTemplate.ActivationDate = checkActivationFromDate.Checked ? (DateTime?)dateEditActivationFromDate.DateTime.Date : null;
@@ -249,7 +252,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.AccessorGroup
 				}
 				// Activate takes precedence over any stored activation date. Otherwise a stored
 				// date selects "from date", and no date selects "no activation".
-				if (AccessorGroup.AccessorTemplate.Activity == ActivityStatus.Activate)
+				if (AccessorGroup.AccessorTemplate.Activity == ActivityStatus.Active)
 				{
 					checkActivationNow.Checked = true;
 				}

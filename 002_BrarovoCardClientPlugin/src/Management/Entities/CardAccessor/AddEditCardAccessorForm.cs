@@ -87,7 +87,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
                     listBoxCounters.DataSource = counters;
                     listBoxCounters.Refresh();
 
-                    if (Accessor.Activity == Presentation.DTO.ActivityStatus.IsActive)
+                    if (Accessor.Activity == Presentation.DTO.ActivityStatus.Active)
                     {
                         checkActivationNow.Checked = true;
                     }
@@ -113,7 +113,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
                     var copiedAccounts = group.AccessorTemplate.Accounts.Where(item => !item.IsDeleted).Select(item => item.Copy(false)).ToList();
 
                     counters = group.AccessorTemplate.Counters.Where(item => !item.IsDeleted)
-                                                              .Select(item => item.Copy()).ToList();
+                                                              .Select(item => item.Copy()).Cast<Presentation.DTO.AbstractCounter>().ToList();
 
                     // When parent validators are used, the copied counters, including those inside
                     // each account, lose their own limits validator.
@@ -137,7 +137,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
                     listBoxCounters.DataSource = counters;
                     listBoxCounters.Refresh();
 
-                    if (group.AccessorTemplate.Activity == Presentation.DTO.ActivityStatus.IsActive)
+                    if (group.AccessorTemplate.Activity == Presentation.DTO.ActivityStatus.Active)
                     {
                         checkActivationNow.Checked = true;
                     }
@@ -202,8 +202,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
             }
 
             Accessor.Activity = checkActivationNow.Checked
-                                    ? Presentation.DTO.ActivityStatus.IsActive
-                                    : Presentation.DTO.ActivityStatus.NotActive;
+                                    ? Presentation.DTO.ActivityStatus.Active
+                                    : Presentation.DTO.ActivityStatus.Inactive;
             // Only the date part of the activation date is kept; it is null unless "from date" is
             // chosen.
             Accessor.ActivationDate = checkActivationFromDate.Checked

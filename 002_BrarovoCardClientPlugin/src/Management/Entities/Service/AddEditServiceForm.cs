@@ -11,6 +11,10 @@ using Brarovo.Card.Client.Plugin.Management.Model;
 
 namespace Brarovo.Card.Client.Plugin.Management.Entities.Service
 {
+    using AccessorGroup = Brarovo.Card.Presentation.DTO.AccessorGroup;
+    using AccountType = Brarovo.Card.Presentation.DTO.AccountType;
+    using Organization = Brarovo.Card.Presentation.DTO.Organization;
+
     /// <summary>
     /// Диалог добавления/редактирования торговой услуги
     /// </summary>

@@ -9,6 +9,8 @@ namespace Brarovo.Card.Presentation.DTO
     public class CardCountersItem : AbstractCardCountersItem
     {
 
+        private string CardNameField;
+
         private string CounterCodeField;
 
         private System.Guid CounterIdField;
@@ -19,6 +21,12 @@ namespace Brarovo.Card.Presentation.DTO
 
         private decimal CounterValueField;
 
+        private string GroupNameField;
+
+        private string OrganizationNameField;
+
+        private decimal ValueChangeField;
+
         public virtual string ActivityTranslated
         {
             get
@@ -28,6 +36,19 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 Activity = (ActivityStatus)TypeDescriptor.GetConverter(typeof(ActivityStatus)).ConvertFromString(value);
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CardName
+        {
+            get
+            {
+                return this.CardNameField;
+            }
+            set
+            {
+                this.CardNameField = value;
             }
         }
 
@@ -93,6 +114,45 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.CounterValueField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupName
+        {
+            get
+            {
+                return this.GroupNameField;
+            }
+            set
+            {
+                this.GroupNameField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string OrganizationName
+        {
+            get
+            {
+                return this.OrganizationNameField;
+            }
+            set
+            {
+                this.OrganizationNameField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ValueChange
+        {
+            get
+            {
+                return this.ValueChangeField;
+            }
+            set
+            {
+                this.ValueChangeField = value;
             }
         }
     }

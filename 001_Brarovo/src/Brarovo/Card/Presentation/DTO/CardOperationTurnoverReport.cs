@@ -8,6 +8,18 @@ namespace Brarovo.Card.Presentation.DTO
 
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
+        private System.Guid[] AccessorGroupsField;
+
+        private System.DateTime DateFromField;
+
+        private System.DateTime DateToField;
+
+        private CardTurnoverReportItem[] ItemsField;
+
+        private System.Guid[] OrganizationsField;
+
+        private System.Guid[] ServicesField;
+
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData
         {
             get
@@ -17,6 +29,84 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid[] AccessorGroups
+        {
+            get
+            {
+                return this.AccessorGroupsField;
+            }
+            set
+            {
+                this.AccessorGroupsField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateFrom
+        {
+            get
+            {
+                return this.DateFromField;
+            }
+            set
+            {
+                this.DateFromField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateTo
+        {
+            get
+            {
+                return this.DateToField;
+            }
+            set
+            {
+                this.DateToField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CardTurnoverReportItem[] Items
+        {
+            get
+            {
+                return this.ItemsField;
+            }
+            set
+            {
+                this.ItemsField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid[] Organizations
+        {
+            get
+            {
+                return this.OrganizationsField;
+            }
+            set
+            {
+                this.OrganizationsField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid[] Services
+        {
+            get
+            {
+                return this.ServicesField;
+            }
+            set
+            {
+                this.ServicesField = value;
             }
         }
     }

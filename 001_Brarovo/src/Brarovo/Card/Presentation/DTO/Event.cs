@@ -14,6 +14,8 @@ namespace Brarovo.Card.Presentation.DTO
     {
         private Guid? CardField;
 
+        private string CardNameField;
+
         private string CommentField;
 
         private DateTime DateField;
@@ -22,7 +24,11 @@ namespace Brarovo.Card.Presentation.DTO
 
         private Guid? InstanceIdField;
 
+        private string InstanceNameField;
+
         private Guid? OrganizationField;
+
+        private string OrganizationNameField;
 
         [DataMember]
         public Guid? Card
@@ -34,6 +40,19 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.CardField = value;
+            }
+        }
+
+        [DataMember]
+        public string CardName
+        {
+            get
+            {
+                return this.CardNameField;
+            }
+            set
+            {
+                this.CardNameField = value;
             }
         }
 
@@ -90,6 +109,19 @@ namespace Brarovo.Card.Presentation.DTO
         }
 
         [DataMember]
+        public string InstanceName
+        {
+            get
+            {
+                return this.InstanceNameField;
+            }
+            set
+            {
+                this.InstanceNameField = value;
+            }
+        }
+
+        [DataMember]
         public Guid? Organization
         {
             get
@@ -99,6 +131,19 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.OrganizationField = value;
+            }
+        }
+
+        [DataMember]
+        public string OrganizationName
+        {
+            get
+            {
+                return this.OrganizationNameField;
+            }
+            set
+            {
+                this.OrganizationNameField = value;
             }
         }
     }

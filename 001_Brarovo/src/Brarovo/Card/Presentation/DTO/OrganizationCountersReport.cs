@@ -8,6 +8,14 @@ namespace Brarovo.Card.Presentation.DTO
 
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
+        private System.DateTime DateFromField;
+
+        private System.DateTime DateToField;
+
+        private CardCountersItem[] ItemsField;
+
+        private System.Guid[] OrganizationsField;
+
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData
         {
             get
@@ -17,6 +25,58 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateFrom
+        {
+            get
+            {
+                return this.DateFromField;
+            }
+            set
+            {
+                this.DateFromField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateTo
+        {
+            get
+            {
+                return this.DateToField;
+            }
+            set
+            {
+                this.DateToField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CardCountersItem[] Items
+        {
+            get
+            {
+                return this.ItemsField;
+            }
+            set
+            {
+                this.ItemsField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid[] Organizations
+        {
+            get
+            {
+                return this.OrganizationsField;
+            }
+            set
+            {
+                this.OrganizationsField = value;
             }
         }
     }

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using Brarovo.Card.Client.Plugin.Helpers;
+using Brarovo.Card.Client.Plugin.Properties;
+using Brarovo.Card.Presentation.DTO;
+using Brarovo.Common;
+using Brarovo.UI.Common.Controls;
+
+namespace Brarovo.Card.Client.Plugin.Report
+{
+	public partial class CardUsageReportControl : ReportControl
+	{
+		private readonly List<CardUsageReportItem> records = new List<CardUsageReportItem>();
+
+		public CardUsageReportControl()
+		{
+			InitializeComponent();
+		}
+
+		public override string Title
+		{
+			get { return ReportResources.CardUsageTitle; }
+		}
+
+		public override void Initialize()
+		{
+			excelExportControl.Header = ReportResources.CardUsageTitle;
+
+			gridCtrlMain.UpdateSettings();
+			// The grid stays bound to this one list; FillData clears and refills it.
+			gridCtrlMain.DataSource = records;
+
+			DateTime now = DateTime.Now.Date;
+			// Defaults to the current month, first to last day.
+			dateEditDateFrom.DateTime = new DateTime(now.Year, now.Month, 1);
+			dateEditDateTo.DateTime = new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month));
+
+			gridCtrlMain.Chooser.AllowColumnRename = true;
+		}
+
+		private void dateEditDateFrom_EditValueChanged(object sender, EventArgs e)
+		{
+			// Keeps From no later than To; the other edit's handler then finds the range ordered.
+			if (dateEditDateTo.DateTime < dateEditDateFrom.DateTime)
+			{
+				dateEditDateTo.DateTime = dateEditDateFrom.DateTime;
+			}
+			excelExportControl.HeaderDetails =
+				new[] { string.Format(ReportResources.ReportDetailsMask, dateEditDateFrom.DateTime, dateEditDateTo.DateTime) };
+		}
+
+		private void dateEditDateTo_EditValueChanged(object sender, EventArgs e)
+		{
+			if (dateEditDateFrom.DateTime > dateEditDateTo.DateTime)
+			{
+				dateEditDateFrom.DateTime = dateEditDateTo.DateTime;
+			}
+			excelExportControl.HeaderDetails =
+				new[] { string.Format(ReportResources.ReportDetailsMask, dateEditDateFrom.DateTime, dateEditDateTo.DateTime) };
+		}
+
+		private void buttonRefreshData_Click(object sender, EventArgs e)
+		{
+			RefreshData();
+		}
+
+		private void FillData()
+		{
+			// An empty card number asks for the operations of all cards.
+			var filter = new CardUsageReport
+			{
+				CardNumber = textCardNumber.Text.Trim(),
+				DateFrom = dateEditDateFrom.DateTime.Date,
+				DateTo = dateEditDateTo.DateTime.Date.EndOfDay()
+			};
+			var report = ClientCallHelper.ExecuteReportingCall(client => client.GetCardUsagesReport(filter));
+			// Cleared even when the call returns nothing, so an empty or null result shows an empty grid.
+			records.Clear();
+
+			if (report != null && report.Items != null)
+			{
+				records.AddRange(report.Items);
+			}
+		}
+
+		private void RefreshData()
+		{
+			GridCtrlHelper.ExecuteWithDataUpdate(gridViewMain, () => LongTaskDialog.ShowDialog(
+				ReportResources.CardUsageTitle,
+				ReportResources.CardUsageGetDataMessage,
+				false, FillData));
+		}
+	}
+}
