@@ -6,6 +6,8 @@ namespace Brarovo.Card.Presentation.DTO
     public class BonusTransferStrategy : Strategy
     {
 
+        private decimal PercentField;
+
         public override string TypeName
         {
             get
@@ -19,6 +21,19 @@ namespace Brarovo.Card.Presentation.DTO
             get
             {
                 return true;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Percent
+        {
+            get
+            {
+                return this.PercentField;
+            }
+            set
+            {
+                this.PercentField = value;
             }
         }
     }

@@ -8,6 +8,16 @@ namespace Brarovo.Card.Presentation.DTO
 
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
+        private string DestinationField;
+
+        private System.Guid IdField;
+
+        private string OperationField;
+
+        private string SourceField;
+
+        private decimal ValueField;
+
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData
         {
             get
@@ -17,6 +27,71 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Destination
+        {
+            get
+            {
+                return this.DestinationField;
+            }
+            set
+            {
+                this.DestinationField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Id
+        {
+            get
+            {
+                return this.IdField;
+            }
+            set
+            {
+                this.IdField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Operation
+        {
+            get
+            {
+                return this.OperationField;
+            }
+            set
+            {
+                this.OperationField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Source
+        {
+            get
+            {
+                return this.SourceField;
+            }
+            set
+            {
+                this.SourceField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Value
+        {
+            get
+            {
+                return this.ValueField;
+            }
+            set
+            {
+                this.ValueField = value;
             }
         }
     }

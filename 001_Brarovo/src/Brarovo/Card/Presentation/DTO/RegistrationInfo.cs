@@ -8,6 +8,12 @@ namespace Brarovo.Card.Presentation.DTO
 
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
+        private System.Guid InstanceIdField;
+
+        private string InstanceNameField;
+
+        private string VersionField;
+
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData
         {
             get
@@ -17,6 +23,45 @@ namespace Brarovo.Card.Presentation.DTO
             set
             {
                 this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid InstanceId
+        {
+            get
+            {
+                return this.InstanceIdField;
+            }
+            set
+            {
+                this.InstanceIdField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InstanceName
+        {
+            get
+            {
+                return this.InstanceNameField;
+            }
+            set
+            {
+                this.InstanceNameField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version
+        {
+            get
+            {
+                return this.VersionField;
+            }
+            set
+            {
+                this.VersionField = value;
             }
         }
     }
