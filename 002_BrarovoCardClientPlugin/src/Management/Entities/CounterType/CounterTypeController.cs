@@ -1,3 +1,4 @@
+using System.Linq;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 
@@ -17,10 +18,11 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CounterType
         public static EntityController<CounterType> Create(ICardPluginAdapter adapter)
         {
             // The service has one list operation for counter types, so no full getter is set and
-            // the edit form works on the listed object.
+            // the edit form works on the listed object. That operation also returns deleted types,
+            // which the other list operations leave out, so they are dropped here.
             var repository = new EntityRepository<CounterType>
             {
-                GetAllLightAction = client => client.GetCounterTypes(),
+                GetAllLightAction = client => client.GetCounterTypes().Where(item => !item.IsDeleted).ToArray(),
                 AddAction = (client, entity) => client.AddCounterType(entity),
                 UpdateAction = (client, entity) => client.UpdateCounterType(entity),
                 RemoveAction = (client, id) => client.RemoveCounterType(id)

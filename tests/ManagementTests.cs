@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Brarovo.Card.Client.Plugin;
+using Brarovo.Card.Client.Plugin.Management;
+using Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor;
+using Brarovo.Card.Client.Plugin.Management.Model;
+using Brarovo.Card.Client.Plugin.Properties;
+using Brarovo.Card.Presentation.DTO;
+using Brarovo.UI.Common.Helpers;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Reference-data management as the host gets it from CardPlugin.GetManagementControl, against the
+    /// card server stand-in: one tab per entity, entities added, changed and removed through the
+    /// controllers' repositories, and a card import from a CSV file.
+    /// </summary>
+    public class ManagementTests : IDisposable
+    {
+        private readonly TestAdapter adapter = new TestAdapter();
+        private readonly EntityManagementControl control;
+        private readonly string unique = Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly Func<string, string, MessageBoxButtons, DialogResult> previousHandler = GuiUtil.MessageBoxHandler;
+
+        public ManagementTests()
+        {
+            // On Mono a WinForms synchronization context on the calling thread makes WCF calls from it wait
+            // for a message loop that isn't pumping (calls time out); the host stand-in turns it off too.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+            {
+                SynchronizationContext.SetSynchronizationContext(null);
+            }
+
+            // Remove asks for a confirmation; the stand-in hook answers it.
+            GuiUtil.MessageBoxHandler = (text, caption, buttons) =>
+                buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+
+            var plugin = new CardPlugin();
+            plugin.LoadSettings(new CardPluginSettings());
+            plugin.SetAdapter(adapter);
+            control = (EntityManagementControl)plugin.GetManagementControl();
+        }
+
+        public void Dispose()
+        {
+            control.Dispose();
+            GuiUtil.MessageBoxHandler = previousHandler;
+        }
+
+        [Fact]
+        public void TabsFollowTheViewsInOrder()
+        {
+            Assert.Equal(new[]
+                {
+                    ManagementResources.ClientViewTitle,
+                    ManagementResources.CounterTypeViewTitle,
+                    ManagementResources.AccountTypeViewTitle,
+                    ManagementResources.OrganizationViewTitle,
+                    ManagementResources.AccessorGroupViewTitle,
+                    ManagementResources.AccessorViewTitle,
+                    ManagementResources.OperationViewTitle,
+                    AdministrationResources.ScheduleOfOperations
+                },
+                Pages().Select(page => page.Text).ToArray());
+            Assert.All(Pages(), page => Assert.IsAssignableFrom<EntityView>(page.Tag));
+        }
+
+        [Fact]
+        public void ClientTab()
+        {
+            var client = new Brarovo.Card.Presentation.DTO.Client { Name = "Клиент " + unique, LegalPosition = LegalPosition.Legal };
+
+            AddAndFind(ManagementResources.ClientViewTitle, client, ManagementResources.ClientAddEventComment,
+                       (Brarovo.Card.Presentation.DTO.Client row) => row.Name == client.Name);
+        }
+
+        [Fact]
+        public void CounterTypeTab()
+        {
+            var counterType = new CounterType { Name = "Счётчик " + unique, ValueRetrieverTypes = new ValueRetrieverType[0] };
+
+            AddAndFind(ManagementResources.CounterTypeViewTitle, counterType, ManagementResources.CounterTypeAddEventComment,
+                       (CounterType row) => row.Name == counterType.Name);
+        }
+
+        [Fact]
+        public void AccountTypeTab()
+        {
+            var accountType = new AccountType
+            {
+                Name = "Бонусы " + unique,
+                AccountTemplate = new Account { Name = "Бонусы " + unique, Counters = new AccountCounter[0] }
+            };
+
+            AddAndFind(ManagementResources.AccountTypeViewTitle, accountType, ManagementResources.AccountTypeAddEventComment,
+                       (AccountType row) => row.Name == accountType.Name);
+        }
+
+        [Fact]
+        public void OrganizationTab()
+        {
+            var organization = NewOrganization();
+
+            AddAndFind(ManagementResources.OrganizationViewTitle, organization, ManagementResources.OrganizationAddEventComment,
+                       (Organization row) => row.Name == organization.Name && row.External == organization.External);
+        }
+
+        [Fact]
+        public void AccessorGroupTab()
+        {
+            var group = NewGroup();
+
+            AddAndFind(ManagementResources.AccessorGroupViewTitle, group, ManagementResources.AccessorGroupAddEventComment,
+                       (AccessorGroup row) => row.Name == group.Name);
+        }
+
+        [Fact]
+        public void CardAccessorTab()
+        {
+            var group = AddedGroup();
+            var card = new CardAccessor
+            {
+                ExternalId = "T" + unique,
+                Number = "N" + unique,
+                Group = group,
+                Activity = ActivityStatus.Active,
+                CreationDate = DateTime.Now,
+                Accounts = new Account[0],
+                Counters = new AccountableCounter[0]
+            };
+
+            AddAndFind(ManagementResources.AccessorViewTitle, card, ManagementResources.AccessorAddEventComment,
+                       (CardAccessor row) => row.ExternalId == card.ExternalId && row.Number == card.Number);
+        }
+
+        [Fact]
+        public void ServiceTab()
+        {
+            var service = new Service
+            {
+                Name = "Операция " + unique,
+                External = "OP" + unique,
+                Strategies = new Strategy[0],
+                Externals = new string[0]
+            };
+
+            AddAndFind(ManagementResources.OperationViewTitle, service, ManagementResources.OperationAddEventComment,
+                       (Service row) => row.Name == service.Name && row.External == service.External);
+        }
+
+        [Fact]
+        public void ScheduledTaskTab()
+        {
+            var task = new ScheduledTask
+            {
+                Comment = "Задача " + unique,
+                IntervalType = IntervalType.Month,
+                Value = 10m
+            };
+
+            AddAndFind(AdministrationResources.ScheduleOfOperations, task, ManagementResources.ScheduledTaskAddEventComment,
+                       (ScheduledTask row) => row.Comment == task.Comment);
+        }
+
+        [Fact]
+        public void EditedOrganizationShowsItsNewName()
+        {
+            var organization = NewOrganization();
+            Assert.True(Repository<Organization>().Add(organization));
+            var stored = Rows<Organization>(ManagementResources.OrganizationViewTitle).Single(row => row.External == organization.External);
+
+            stored.Name = "Переименована " + unique;
+            Assert.True(Repository<Organization>().Update(stored));
+
+            var rows = Rows<Organization>(ManagementResources.OrganizationViewTitle);
+            Assert.Equal(stored.Name, rows.Single(row => row.External == organization.External).Name);
+            Assert.Contains(string.Format(ManagementResources.OrganizationEditEventComment, stored), adapter.Modified);
+        }
+
+        [Fact]
+        public void RemovedCounterTypeLeavesItsView()
+        {
+            var counterType = new CounterType { Name = "Удаляемый " + unique, ValueRetrieverTypes = new ValueRetrieverType[0] };
+            Assert.True(Repository<CounterType>().Add(counterType));
+            var stored = Rows<CounterType>(ManagementResources.CounterTypeViewTitle).Single(row => row.Name == counterType.Name);
+
+            Repository<CounterType>().Remove(stored);
+
+            Assert.DoesNotContain(Rows<CounterType>(ManagementResources.CounterTypeViewTitle), row => row.Name == counterType.Name);
+            Assert.Contains(string.Format(ManagementResources.CounterTypeDeleteEventComment, stored), adapter.Deleted);
+        }
+
+        [Fact]
+        public void CardsImportedFromCsvShowInTheCardView()
+        {
+            var group = AddedGroup();
+            var file = Path.Combine(Path.GetTempPath(), "cards-" + unique + ".csv");
+            File.WriteAllText(file,
+                              "cardexternalid;cardnumber;acessorgroupname;activitystatus" + Environment.NewLine
+                              + "IA" + unique + ";NA" + unique + ";" + group.Name + ";" + Status(ActivityStatus.Active) + Environment.NewLine
+                              + "IB" + unique + ";NB" + unique + ";" + group.Name + ";" + Status(ActivityStatus.Inactive) + Environment.NewLine,
+                              new UTF8Encoding(true));
+            try
+            {
+                var controller = (CardAccessorController)EntityControllerLocator.Instance.GetController<CardAccessor>();
+
+                var message = controller.ImportEntities(new FileInfo(file));
+
+                Assert.Equal(ImportResource.ImportSuccessMessage, message);
+                var rows = Rows<CardAccessor>(ManagementResources.AccessorViewTitle);
+                Assert.Contains(rows, row => row.ExternalId == "IA" + unique && row.Number == "NA" + unique);
+                Assert.Contains(rows, row => row.ExternalId == "IB" + unique && row.Number == "NB" + unique);
+                Assert.Contains(string.Format(ManagementResources.AccessorImportEventComment, Path.GetFileName(file)), adapter.Created);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        #region Helpers
+
+        private Organization NewOrganization()
+        {
+            return new Organization
+            {
+                Name = "Организация " + unique,
+                External = "ORG" + unique,
+                Accounts = new Account[0],
+                Counters = new AccountableCounter[0]
+            };
+        }
+
+        private AccessorGroup NewGroup()
+        {
+            return new AccessorGroup
+            {
+                Name = "Группа " + unique,
+                AccessorTemplate = new Accessor
+                {
+                    Activity = ActivityStatus.Active,
+                    Accounts = new Account[0],
+                    Counters = new AccountableCounter[0]
+                }
+            };
+        }
+
+        /// <summary>A group stored on the server, read back with its Id.</summary>
+        private AccessorGroup AddedGroup()
+        {
+            var group = NewGroup();
+            Assert.True(Repository<AccessorGroup>().Add(group));
+            return EntityControllerLocator.Instance.GetController<AccessorGroup>().GetAllFull().Single(item => item.Name == group.Name);
+        }
+
+        private static string Status(ActivityStatus status)
+        {
+            return System.ComponentModel.TypeDescriptor.GetConverter(typeof(ActivityStatus)).ConvertToString(status);
+        }
+
+        /// <summary>
+        /// Adds the entity through the repository of the registered controller, then checks that the
+        /// tab's view lists it after a refresh and that the adapter was told.
+        /// </summary>
+        private void AddAndFind<T>(string tab, T entity, string addComment, Func<T, bool> match) where T : Entity
+        {
+            Assert.True(Repository<T>().Add(entity));
+
+            Assert.Contains(Rows<T>(tab), row => match(row));
+            Assert.Contains(string.Format(addComment, entity), adapter.Created);
+        }
+
+        private static EntityRepository<T> Repository<T>() where T : Entity
+        {
+            var controller = EntityControllerLocator.Instance.GetController<T>();
+            var property = typeof(EntityController<T>).GetProperty("Repository", BindingFlags.Instance | BindingFlags.NonPublic);
+            return (EntityRepository<T>)property.GetValue(controller);
+        }
+
+        private IEnumerable<TabPage> Pages()
+        {
+            var tabs = Find<TabControl>(control).Single();
+            return tabs.TabPages.Cast<TabPage>();
+        }
+
+        /// <summary>Activates the tab's view (as selecting the tab does) and reads the rows its grid shows.</summary>
+        private List<T> Rows<T>(string tab)
+        {
+            var view = (EntityView)Pages().Single(page => page.Text == tab).Tag;
+            view.Activate();
+
+            var gridView = (ColumnView)Find<GridControl>(view).Single().MainView;
+            var rows = new List<T>();
+            for (var handle = 0; gridView.GetRow(handle) != null; handle++)
+            {
+                rows.Add((T)gridView.GetRow(handle));
+            }
+            return rows;
+        }
+
+        private static IEnumerable<TControl> Find<TControl>(Control parent) where TControl : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is TControl)
+                {
+                    yield return (TControl)child;
+                }
+                else
+                {
+                    foreach (var found in Find<TControl>(child))
+                    {
+                        yield return found;
+                    }
+                }
+            }
+        }
+
+        #endregion
+    }
+}
