@@ -30,21 +30,105 @@ namespace CardServer
         }
 
         /// <summary>Per card of the groups and per day (or month): how many of the chosen operations it took part in, and their sum.</summary>
-        public ExpensesPerPeriodReport GetExpensesPerPeriodReport(ExpensesPerPeriodReportType type, ExpensesPerPeriodReport settings) { throw new NotImplementedException(); }
+        public ExpensesPerPeriodReport GetExpensesPerPeriodReport(ExpensesPerPeriodReportType type, ExpensesPerPeriodReport settings)
+        {
+            lock (sync)
+            {
+                settings.Items = CardUses(CardsIn(settings.AccessorGroups, true), RequestsIn(settings.DateFrom, settings.DateTo, settings.Services))
+                    .GroupBy(use => new
+                    {
+                        Date = type == ExpensesPerPeriodReportType.Month ? new DateTime(use.Request.Time.Year, use.Request.Time.Month, 1) : use.Request.Time.Date,
+                        CardName = NameOf(use.Card)
+                    })
+                    .OrderBy(item => item.Key.Date).ThenBy(item => item.Key.CardName)
+                    .Select(item => new ExpensesPerPeriodReportItem
+                    {
+                        Date = item.Key.Date,
+                        CardName = item.Key.CardName,
+                        Count = item.Count(),
+                        Sum = item.Sum(use => use.Request.Value)
+                    })
+                    .ToArray();
+                return settings;
+            }
+        }
 
-        public CardUsageReport GetCardUsagesReport(CardUsageReport settings) { throw new NotImplementedException(); }
+        /// <summary>Every operation in the period of the card with the asked number or track (of all cards when none is asked), oldest first.</summary>
+        public CardUsageReport GetCardUsagesReport(CardUsageReport settings)
+        {
+            lock (sync)
+            {
+                var cards = string.IsNullOrEmpty(settings.CardNumber)
+                    ? store.Cards
+                    : store.Cards.Where(card => card.Number == settings.CardNumber || card.ExternalId == settings.CardNumber).ToList();
+                settings.Items = CardUses(cards, RequestsIn(settings.DateFrom, settings.DateTo, null))
+                    .OrderBy(use => use.Request.Time)
+                    .Select(use => new CardUsageReportItem
+                    {
+                        Time = use.Request.Time,
+                        CardName = NameOf(use.Card),
+                        ServiceName = use.Request.ServiceName,
+                        Value = use.Request.Value
+                    })
+                    .ToArray();
+                return settings;
+            }
+        }
 
         public DetailedCardUsageReport GetDetailedCardUsagesReport(DetailedCardUsageReport settings) { throw new NotImplementedException(); }
 
-        public CardCountersReport GetCardCountersReport(CardCountersReport report) { throw new NotImplementedException(); }
+        /// <summary>The counters of the cards of the groups: their value at the end of the period and their change within it.</summary>
+        public CardCountersReport GetCardCountersReport(CardCountersReport report)
+        {
+            lock (sync)
+            {
+                report.Items = CounterItems(CardsIn(report.AccessorGroups, false), null, report.DateFrom, report.DateTo);
+                return report;
+            }
+        }
 
-        public ConfigurableCardCountersReport GetConfigurableCardCountersReport(ConfigurableCardCountersReport report) { throw new NotImplementedException(); }
+        /// <summary>As the card counters report, only the counters of the asked types (all when none is asked).</summary>
+        public ConfigurableCardCountersReport GetConfigurableCardCountersReport(ConfigurableCardCountersReport report)
+        {
+            lock (sync)
+            {
+                report.Items = CounterItems(CardsIn(report.AccessorGroups, false), report.CounterTypes, report.DateFrom, report.DateTo);
+                return report;
+            }
+        }
 
-        public OrganizationCountersReport GetOrganizationCountersReport(OrganizationCountersReport report) { throw new NotImplementedException(); }
+        /// <summary>The card counters of the cards whose owner belongs to one of the asked organizations (to any when none is asked).</summary>
+        public OrganizationCountersReport GetOrganizationCountersReport(OrganizationCountersReport report)
+        {
+            lock (sync)
+            {
+                var organizations = report.Organizations ?? new Guid[0];
+                var cards = store.Cards.Where(card => !card.IsDeleted && OwnerOrganizationOf(card) != null
+                    && (organizations.Length == 0 || organizations.Contains(OwnerOrganizationOf(card).Id)));
+                report.Items = CounterItems(cards, null, report.DateFrom, report.DateTo);
+                return report;
+            }
+        }
 
-        public CardTurnoverReport GetCardTurnoverReport(CardTurnoverReport report) { throw new NotImplementedException(); }
+        /// <summary>Per group and operation: how many operations the cards of the groups took part in, and their sum.</summary>
+        public CardTurnoverReport GetCardTurnoverReport(CardTurnoverReport report)
+        {
+            lock (sync)
+            {
+                report.Items = Turnover(report.AccessorGroups, null, null, report.DateFrom, report.DateTo, false);
+                return report;
+            }
+        }
 
-        public CardOperationTurnoverReport GetCardOperationTurnoverReport(CardOperationTurnoverReport report) { throw new NotImplementedException(); }
+        /// <summary>Per group, organization (where the operation was made) and operation: the count and the sum.</summary>
+        public CardOperationTurnoverReport GetCardOperationTurnoverReport(CardOperationTurnoverReport report)
+        {
+            lock (sync)
+            {
+                report.Items = Turnover(report.AccessorGroups, report.Organizations, report.Services, report.DateFrom, report.DateTo, true);
+                return report;
+            }
+        }
 
         /// <summary>The kinds of event this server writes.</summary>
         public EventType[] GetAllEventTypes()
