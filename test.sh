@@ -32,7 +32,7 @@ fi
 PKGS=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
 XUNIT="${PKGS%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 rm -f "$OUT/tests.xml"
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$XUNIT" "tests/bin/$CONFIG/net48/Tests.dll" -xml "$OUT/tests.xml" -noshadow "$@" 2>&1 \
+timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$XUNIT" "tests/bin/$CONFIG/net48/Tests.dll" -xml "$OUT/tests.xml" -noshadow "$@" 2>&1 \
   | grep -v 'Could not set X locale modifiers' | tee "$OUT/test.log"
 rc=${PIPESTATUS[0]}
 stop_server
