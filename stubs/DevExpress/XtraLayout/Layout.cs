@@ -106,7 +106,7 @@ namespace DevExpress.XtraLayout
                 int width = item.Size.Width - 2 * ItemPadding;
                 if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
                 {
-                    int textWidth = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
+                    int textWidth = System.Math.Max(item.TextSize.Width, TextRenderer.MeasureText(item.Text, Font).Width);
                     var label = new Label
                     {
                         Text = item.Text,
