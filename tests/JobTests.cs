@@ -239,6 +239,48 @@ namespace Tests
             Assert.Equal(970m, Balance(scene.Organization));
         }
 
+        [Fact]
+        public void CardOperationFormRefusedByTheServerWarnsWithTheReasonAndStaysOpen()
+        {
+            var scene = NewScene("CHG");
+            var card = NewCard(scene);
+            // A payment from the card to the organization, checked against the card's balance first.
+            var payment = new Service
+            {
+                Id = Guid.NewGuid(),
+                Name = "Оплата " + suffix,
+                External = "PAY-" + suffix,
+                Strategies = new Strategy[]
+                {
+                    new CheckStrategy { Id = Guid.NewGuid(), Name = "Проверка баланса" },
+                    new TransferStrategy
+                    {
+                        Id = Guid.NewGuid(),
+                        Name = "Списание с карты",
+                        SourceAccessorGroups = new Dictionary<AccessorGroup, AccountType> { { scene.Group, scene.AccountType } },
+                        DestinationOrganizations = new Dictionary<Organization, AccountType> { { scene.Organization, scene.AccountType } }
+                    }
+                }
+            };
+            Management(c => c.AddService(payment));
+            var form = Shown(plugin.GetOperationForm("Оплата", payment.External, scene.Organization.External));
+
+            Get<CheckEdit>(form, "radioNumber").Checked = true;
+            Get<TextEdit>(form, "textNumber").Text = card.Number;
+            Get<SpinEdit>(form, "textValue").Value = 20;
+            Click(form, "btnOk");
+
+            // SafeServiceCaller's warning carries the fault's reason; the form stays open, nothing moved.
+            var warning = Assert.Single(messageBoxes);
+            messageBoxes.Clear();
+            Assert.StartsWith(Text("Resources", "ExecuteActionErrorMessageBoxCaption") + ": Недостаточно средств", warning);
+            Assert.Contains(card.Number, warning);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+            Assert.True(form.Visible);
+            Assert.Equal(0m, Balance(card));
+            Assert.Equal(1000m, Balance(scene.Organization));
+        }
+
         // ---- J8: transfer between organizations ----
 
         [Fact]

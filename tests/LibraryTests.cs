@@ -101,7 +101,11 @@ namespace Tests
             var port = FreePort();
             var host = new ServiceHost(new CultureEchoService(), new Uri("http://127.0.0.1:" + port + "/echo"));
             host.AddServiceEndpoint(typeof(ICultureEcho), new BasicHttpBinding(), "");
+            // Mono's ServiceHost.Open leaves an ambient transaction on the opening thread (the test thread),
+            // which every later TransactionScope on it would join; put the previous one back.
+            var ambient = System.Transactions.Transaction.Current;
             host.Open();
+            System.Transactions.Transaction.Current = ambient;
             var uiCulture = Thread.CurrentThread.CurrentUICulture;
             try
             {

@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Helpers;
+using Brarovo.Card.Client.Plugin.Report;
 using Brarovo.Card.Presentation.DTO;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using Xunit;
@@ -17,9 +20,10 @@ namespace Tests
     /// <summary>
     /// Data for the report tests, made once through the plug-in's own calls against the card server
     /// stand-in: two card groups, two organizations with a client each, two cards (one per group and
-    /// client), a top-up operation (a transfer to the card's account) and a pass operation (counted by
-    /// the card's own counter), then operations on both cards. Names carry a fresh suffix, so the
-    /// tests filter out what other tests stored on the same server.
+    /// client; the first active, the second sold but not yet activated), a top-up operation (a transfer
+    /// to the card's account) and a pass operation (counted by the card's own counter), then operations
+    /// on both cards. Names carry a fresh suffix, so the tests filter out what other tests stored on the
+    /// same server.
     /// </summary>
     public class ReportFixture
     {
@@ -60,8 +64,8 @@ namespace Tests
                 var clientY = new Brarovo.Card.Presentation.DTO.Client { Id = Guid.NewGuid(), Name = "Клиент Y " + Suffix, Organization = OrganizationY };
                 TopUp = new Service { Id = Guid.NewGuid(), Name = "Пополнение " + Suffix, External = "topup" + Suffix, Strategies = new Strategy[] { new TransferStrategy { Id = Guid.NewGuid(), Name = "Перевод" } } };
                 Pass = new Service { Id = Guid.NewGuid(), Name = "Проход " + Suffix, External = "pass" + Suffix };
-                Card1 = NewCard("1" + Suffix, GroupA, clientX, accountType);
-                Card2 = NewCard("2" + Suffix, GroupB, clientY, accountType);
+                Card1 = NewCard("1" + Suffix, GroupA, clientX, accountType, ActivityStatus.Active);
+                Card2 = NewCard("2" + Suffix, GroupB, clientY, accountType, ActivityStatus.Inactive);
 
                 Assert.True(ClientCallHelper.ExecuteManagementCall(c => c.AddAccountType(accountType)));
                 Assert.True(ClientCallHelper.ExecuteManagementCall(c => c.AddCounterType(MoneyType)));
@@ -116,7 +120,7 @@ namespace Tests
             };
         }
 
-        private CardAccessor NewCard(string number, AccessorGroup group, Brarovo.Card.Presentation.DTO.Client owner, AccountType accountType)
+        private CardAccessor NewCard(string number, AccessorGroup group, Brarovo.Card.Presentation.DTO.Client owner, AccountType accountType, ActivityStatus activity)
         {
             var account = MoneyAccount(accountType);
             account.Counters[0].CounterType = MoneyType;
@@ -127,7 +131,7 @@ namespace Tests
                 ExternalId = "track" + number,
                 Group = group,
                 Owner = owner,
-                Activity = ActivityStatus.Active,
+                Activity = activity,
                 CreationDate = DateTime.Now,
                 Accounts = new[] { account }
             };
@@ -325,6 +329,117 @@ namespace Tests
         }
 
         [Fact]
+        public void OperationListReportListsTheOperationsOfThePeriodWithTheirParticipants()
+        {
+            var rows = Refresh<OperationsListItem>(data.Plugin.GetOperationListReportControl(), control => { }, button: "buttonDataRefresh", grid: "gridCtrlOperations")
+                .Where(row => row.ServiceName == data.TopUp.Name || row.ServiceName == data.Pass.Name).ToList();
+
+            Assert.Equal(
+                new[]
+                {
+                    data.TopUp.Name + ":" + data.OrganizationX.Name + ":1" + data.Suffix + ":100",
+                    data.TopUp.Name + ":" + data.OrganizationY.Name + ":1" + data.Suffix + ":50",
+                    data.TopUp.Name + ":" + data.OrganizationY.Name + ":2" + data.Suffix + ":30",
+                    data.Pass.Name + ":" + data.OrganizationX.Name + ":1" + data.Suffix + ":0",
+                    data.Pass.Name + ":" + data.OrganizationX.Name + ":2" + data.Suffix + ":0",
+                    data.Pass.Name + ":" + data.OrganizationX.Name + ":2" + data.Suffix + ":0"
+                }.OrderBy(text => text, StringComparer.Ordinal),
+                rows.Select(row => row.ServiceName + ":" + row.SourceName + ":" + row.DestinationName + ":" + Money(row.Value)).OrderBy(text => text, StringComparer.Ordinal));
+            Assert.All(rows, row => Assert.Equal(ServiceRequestStatus.Normal, row.ServiceRequestStatus));
+        }
+
+        [Fact]
+        public void EventLogReportShowsTheOperationEventsNewestFirstAndPagesOn()
+        {
+            var secondPage = new List<EventItem>();
+            var firstPage = Refresh<EventItem>(data.Plugin.GetEventLogReport(), control =>
+            {
+                Find<DevExpress.XtraEditors.SpinEdit>(control, "spinPageSize").Value = 4;
+                var types = Find<CheckedListBox>(control, "checkedListEventTypes");
+                types.SetItemChecked(types.Items.Cast<EventType>().ToList().FindIndex(type => type.Code == "OPERATION_EXECUTED"), true);
+            }, control =>
+            {
+                // The navigator's "forward" button (its custom button with the step 1) loads the next page.
+                var grid = Find<GridControl>(control, "gridCtrlEvents");
+                grid.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(button => button.Tag == grid.EmbeddedNavigator.CustomButtons[1]).PerformClick();
+                Application.DoEvents();
+                secondPage.AddRange(Rows<EventItem>(control, "gridCtrlEvents"));
+                Assert.True(grid.EmbeddedNavigator.CustomButtons[0].Enabled);
+                Find<DevExpress.XtraEditors.SpinEdit>(control, "spinPageSize").Value = 100;
+            }, grid: "gridCtrlEvents");
+
+            // Newest first: card 2's two passes and top-up, card 1's pass; then card 1's top-ups at Y and X.
+            Assert.Equal(
+                new[] { "2" + data.Suffix + ":" + data.OrganizationX.Name, "2" + data.Suffix + ":" + data.OrganizationX.Name, "2" + data.Suffix + ":" + data.OrganizationY.Name, "1" + data.Suffix + ":" + data.OrganizationX.Name },
+                firstPage.Select(row => row.CardName + ":" + row.OrganizationName));
+            Assert.Equal(
+                new[] { "1" + data.Suffix + ":" + data.OrganizationY.Name, "1" + data.Suffix + ":" + data.OrganizationX.Name },
+                secondPage.Take(2).Select(row => row.CardName + ":" + row.OrganizationName));
+            Assert.All(firstPage.Concat(secondPage), row => Assert.Equal("Выполнение операции:Низкое", row.EventTypeName + ":" + row.SeverityName));
+        }
+
+        [Fact]
+        public void CardStateStatisticReportCountsTheMonthsCardsOfEachGroupByState()
+        {
+            var rows = Refresh<SoldCardsReportItem>(data.Plugin.GetCardStateStatisticInPeriodReportControl(), control =>
+                Check(control, "checkedListAccessorGroups", data.GroupA, data.GroupB));
+
+            Assert.Equal(
+                new[] { data.GroupA.Name + ":1:1:0:0", data.GroupB.Name + ":1:0:1:0" },
+                rows.Where(row => row.GroupName == data.GroupA.Name || row.GroupName == data.GroupB.Name)
+                    .Select(row => row.GroupName + ":" + row.TotalSold + ":" + row.Active + ":" + row.NotActivated + ":" + row.Blocked).OrderBy(text => text, StringComparer.Ordinal));
+            Assert.All(rows, row => Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), row.Date));
+        }
+
+        [Fact]
+        public void CardOperationByCountReportCountsTheCardsPerNumberOfUses()
+        {
+            var rows = Refresh<CardUsageCountsReportItem>(data.Plugin.GetCardOperationByCountReport(), control =>
+            {
+                Check(control, "checkedListAccessorGroups", data.GroupA, data.GroupB);
+                Check(control, "checkedListOperations", data.Pass);
+            });
+
+            // Passes: card 1 (group A) once, card 2 (group B) twice.
+            Assert.Equal(
+                new[] { data.GroupA.Name + ":1:1:1", data.GroupB.Name + ":2:1:2" },
+                rows.Where(row => row.GroupName == data.GroupA.Name || row.GroupName == data.GroupB.Name)
+                    .Select(row => row.GroupName + ":" + row.UsagesPerCardCount + ":" + row.CardsCount + ":" + row.TotalUsagesCount).OrderBy(text => text, StringComparer.Ordinal));
+        }
+
+        [Fact]
+        public void VisitsReportCountsTheDaysComingsAndThoseInside()
+        {
+            // The pass is the "came" operation; no operation has the "left" code, so nobody leaves.
+            var came = new List<int>();
+            var present = new List<int>();
+            var rows = Refresh<object>(data.Plugin.GetVisitsReport(data.Pass.External, "leave" + data.Suffix), control =>
+                Check(control, "checkedListAccessorGroups", data.GroupA, data.GroupB), control =>
+            {
+                // The hourly columns: "came" and "present" per hour, as the grid shows them.
+                var cells = Find<GridControl>(control, "gridCtrlMain").Controls.OfType<DataGridView>().Single();
+                foreach (var column in cells.Columns.Cast<DataGridViewColumn>().Where(column => column.Tag is GridColumn))
+                {
+                    var name = ((GridColumn)column.Tag).Name;
+                    if (name == "visits")
+                    {
+                        came.Add((int)cells.Rows[0].Cells[column.Index].Value);
+                    }
+                    else if (name == "presents")
+                    {
+                        present.Add((int)cells.Rows[0].Cells[column.Index].Value);
+                    }
+                }
+            });
+
+            var row = Assert.Single(rows);
+            Assert.Equal(DateTime.Today, TypeDescriptor.GetProperties(row)["Date"].GetValue(row));
+            Assert.Equal(3, TypeDescriptor.GetProperties(row)["VisitsTotal"].GetValue(row));
+            Assert.Equal(3, came.Sum());
+            Assert.Equal(2, present.Max());
+        }
+
+        [Fact]
         public void ReportContainerShowsEveryReportOnATabCaptionedWithItsTitle()
         {
 #pragma warning disable 612
@@ -349,8 +464,12 @@ namespace Tests
             return value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Shows the report in a form, sets its filters, clicks its refresh button and reads the grid's rows.</summary>
-        private static List<T> Refresh<T>(UserControl control, Action<Control> setFilters)
+        /// <summary>
+        /// Shows the report in a form, sets its filters, clicks its refresh button and reads the grid's rows;
+        /// then, while the form is still open, lets the test look further (e.g. page on).
+        /// </summary>
+        private static List<T> Refresh<T>(UserControl control, Action<Control> setFilters, Action<Control> then = null,
+            string button = "buttonRefreshData", string grid = "gridCtrlMain")
         {
             using (new MessageBoxGuard())
             using (var form = new Form { Width = 1000, Height = 700 })
@@ -360,19 +479,30 @@ namespace Tests
                 form.Show();
                 Application.DoEvents();
                 setFilters(control);
-                Find<Button>(control, "buttonRefreshData").PerformClick();
+                Find<Button>(control, button).PerformClick();
                 Application.DoEvents();
 
-                var view = (ColumnView)Find<GridControl>(control, "gridCtrlMain").MainView;
-                var rows = new List<T>();
-                for (var handle = 0; view.GetRow(handle) != null; handle++)
+                var rows = Rows<T>(control, grid);
+                if (then != null)
                 {
-                    rows.Add((T)view.GetRow(handle));
+                    then(control);
                 }
 
                 form.Close();
                 return rows;
             }
+        }
+
+        private static List<T> Rows<T>(Control control, string grid)
+        {
+            var view = (ColumnView)Find<GridControl>(control, grid).MainView;
+            var rows = new List<T>();
+            for (var handle = 0; view.GetRow(handle) != null; handle++)
+            {
+                rows.Add((T)view.GetRow(handle));
+            }
+
+            return rows;
         }
 
         private static T Find<T>(Control control, string name) where T : Control
