@@ -61,12 +61,6 @@ namespace BackOffice
             FormClosed += (sender, e) => plugin.SaveSettings();
         }
 
-        /// <summary>The plug-in the window has loaded.</summary>
-        public CardPlugin Plugin
-        {
-            get { return plugin; }
-        }
-
         private void FillEntries()
         {
             var management = entries.Nodes.Add("Управление");

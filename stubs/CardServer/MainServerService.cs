@@ -6,7 +6,6 @@ namespace CardServer
     using System;
     using System.Linq;
     using System.ServiceModel;
-    using Brarovo.Card.Presentation;
     using Brarovo.Card.Presentation.DTO;
     using ActivityStatus = Brarovo.Card.Presentation.DTO.ActivityStatus;
 
@@ -44,23 +43,7 @@ namespace CardServer
             }
         }
 
-        public bool UploadEvents(Event[] events, RegistrationInfo registrationInfo)
-        {
-            lock (sync)
-            {
-                var server = Register(registrationInfo);
-                server.WhenLastEventsExported = DateTime.Now;
-                foreach (var item in Store.CloneAll(events ?? new Event[0]))
-                {
-                    item.Id = item.Id == Guid.Empty ? Guid.NewGuid() : item.Id;
-                    item.InstanceId = item.InstanceId ?? server.Id;
-                    item.InstanceName = item.InstanceName ?? server.InstanceName;
-                    store.Events.Add(item);
-                }
-
-                return true;
-            }
-        }
+        public bool UploadEvents(Event[] events, RegistrationInfo registrationInfo) { throw new NotImplementedException(); }
 
         public Nomenclature GetNomenclature(long minRevision, RegistrationInfo registrationInfo) { throw new NotImplementedException(); }
 

@@ -200,13 +200,7 @@ namespace CardServer
             }
         }
 
-        public void ExecuteForGroup(string[] accessors, GroupServiceExecutionDescription[] services)
-        {
-            lock (sync)
-            {
-                ExecuteForCards((accessors ?? new string[0]).Select(RequireCard).ToList(), services);
-            }
-        }
+        public void ExecuteForGroup(string[] accessors, GroupServiceExecutionDescription[] services) { throw new NotImplementedException(); }
 
         /// <summary>Runs each operation on each card; if one is refused, those already done are undone.</summary>
         private void ExecuteForCards(List<CardAccessor> cards, GroupServiceExecutionDescription[] services)

@@ -1,7 +1,7 @@
 // Stand-in for the card server, written from the plug-in's calls: not the real server.
 // IReportingService: reports computed from the stored cards, operations and events.
 // (Its seven "get all" operations, shared with IManagementService, are in ManagementService.cs.)
-// Reports whose screens don't exist yet are left unimplemented.
+// Reports that no screen of the plug-in asks for are left unimplemented.
 namespace CardServer
 {
     using System;
@@ -12,13 +12,7 @@ namespace CardServer
 
     public partial class CardService
     {
-        public ServiceRequest[] GetServiceOperationHistory()
-        {
-            lock (sync)
-            {
-                return store.Requests.OrderByDescending(item => item.Time).Select(item => item.ToDto()).ToArray();
-            }
-        }
+        public ServiceRequest[] GetServiceOperationHistory() { throw new NotImplementedException(); }
 
         public ServiceRequest[] GetServiceOperationHistoryByPeriod(DateTime from, DateTime to)
         {

@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                var args = new ChangingEventArgs(editValue, value);
+                var args = new ChangingEventArgs(value);
                 OnEditValueChanging(args);
                 if (args.Cancel)
                 {
@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors
                 return;
             }
 
-            var args = new ChangingEventArgs(editValue, Text);
+            var args = new ChangingEventArgs(Text);
             OnEditValueChanging(args);
             if (args.Cancel)
             {

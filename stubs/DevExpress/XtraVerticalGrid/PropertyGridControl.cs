@@ -1,6 +1,5 @@
 // Stand-in for DevExpress WinForms (DevExpress.XtraVerticalGrid), written from this project's callers; not the real library.
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
 using System.Reflection;

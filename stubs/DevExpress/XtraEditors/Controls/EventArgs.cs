@@ -26,13 +26,10 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>Raised before the edit value changes; Cancel keeps the old value.</summary>
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue)
+        public ChangingEventArgs(object newValue)
         {
-            OldValue = oldValue;
             NewValue = newValue;
         }
-
-        internal object OldValue { get; private set; }
 
         public object NewValue { get; private set; }
     }

@@ -89,8 +89,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.AccessorGroup
 			AccessorGroup.AccessorTemplate.Counters = counters.Select(item => item as AccountableCounter).ToArray();
 			AccessorGroup.AccessorTemplate.ActivationDate = DateTime.MaxValue;
 			AccessorGroup.AccessorTemplate.CreationDate = DateTime.Now;
-			// Only the "now" choice gives Activate. The "from date" and "no activation" choices
-			// both leave the template blocked.
+			// Only the "now" choice gives Active. The "from date" and "no activation" choices
+			// both leave the template inactive.
 			AccessorGroup.AccessorTemplate.Activity = checkActivationNow.Checked ? ActivityStatus.Active : ActivityStatus.Inactive;
 			// Only the date part is kept, so a chosen date means midnight of that day. The value
 			// is null unless "from date" is checked.
@@ -250,7 +250,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.AccessorGroup
 						.Cast<AbstractCounter>());
 					listBoxCounters.DataSource = counters;
 				}
-				// Activate takes precedence over any stored activation date. Otherwise a stored
+				// Active takes precedence over any stored activation date. Otherwise a stored
 				// date selects "from date", and no date selects "no activation".
 				if (AccessorGroup.AccessorTemplate.Activity == ActivityStatus.Active)
 				{

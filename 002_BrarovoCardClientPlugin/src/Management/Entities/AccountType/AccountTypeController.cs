@@ -37,19 +37,10 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.AccountType
 
         protected override EntityForm CreateEntityForm(AccountType entity)
         {
-            // A new type gets an empty account template, which Account.Create copies for every
-            // account of this type.
+            // The form gives a new type its empty account template.
             return entity == null
                 ? new AddEditAccountTypeForm(ManagementResources.AccountTypeAddFormCaption,
-                                             new AccountType
-                                             {
-                                                 Name = ManagementResources.AccountTypeDefaultName,
-                                                 AccountTemplate = new Account
-                                                 {
-                                                     Name = ManagementResources.AccountTypeDefaultName,
-                                                     Counters = new AccountCounter[0]
-                                                 }
-                                             })
+                                             new AccountType { Name = ManagementResources.AccountTypeDefaultName })
                 : new AddEditAccountTypeForm(ManagementResources.AccountTypeEditFormCaption, entity);
         }
 

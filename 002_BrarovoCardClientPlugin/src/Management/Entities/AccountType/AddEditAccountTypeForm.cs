@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
