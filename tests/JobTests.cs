@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
 using Brarovo.Card.Client.Plugin;
@@ -48,13 +47,7 @@ namespace Tests
 
         public JobTests()
         {
-            // On Mono a WinForms synchronization context on the calling thread makes WCF calls from it wait
-            // for a message loop that isn't pumping (calls time out); the host stand-in turns it off too.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-            {
-                SynchronizationContext.SetSynchronizationContext(null);
-            }
+            WinFormsSupport.NoSynchronizationContext();
 
             var configuration = Path.Combine(Path.GetDirectoryName(typeof(CardPlugin).Assembly.Location), "CardServices.config");
             plugin.LoadSettings(new CardPluginSettings { ConfigurationFile = configuration });
@@ -684,15 +677,7 @@ namespace Tests
             }
 
             messageBoxGuard = new Timer { Interval = 200 };
-            messageBoxGuard.Tick += (sender, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(item => item.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    var text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    messageBoxes.Add(box.Text + ": " + (text != null ? text.GetValue(box) : null));
-                    box.Close();
-                }
-            };
+            messageBoxGuard.Tick += (sender, e) => WinFormsSupport.CloseMessageBoxes(messageBoxes);
             messageBoxGuard.Start();
         }
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Management;
@@ -33,13 +32,7 @@ namespace Tests
 
         public ManagementTests()
         {
-            // On Mono a WinForms synchronization context on the calling thread makes WCF calls from it wait
-            // for a message loop that isn't pumping (calls time out); the host stand-in turns it off too.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-            {
-                SynchronizationContext.SetSynchronizationContext(null);
-            }
+            WinFormsSupport.NoSynchronizationContext();
 
             // Remove asks for a confirmation; the stand-in hook answers it.
             GuiUtil.MessageBoxHandler = (text, caption, buttons) =>

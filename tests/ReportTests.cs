@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Helpers;
@@ -44,7 +43,7 @@ namespace Tests
 
         public ReportFixture()
         {
-            NoWinFormsContext();
+            WinFormsSupport.NoSynchronizationContext();
             using (new MessageBoxGuard())
             {
                 Plugin.LoadSettings(new CardPluginSettings
@@ -96,19 +95,6 @@ namespace Tests
             }
         }
 
-        /// <summary>
-        /// On Mono a WinForms synchronization context on the calling thread makes WCF calls from it wait for
-        /// a message loop that isn't pumping (the calls time out); the host stand-in turns it off too.
-        /// </summary>
-        public static void NoWinFormsContext()
-        {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
-            {
-                SynchronizationContext.SetSynchronizationContext(null);
-            }
-        }
-
         private static Account MoneyAccount(AccountType accountType)
         {
             return new Account
@@ -146,37 +132,6 @@ namespace Tests
     }
 
     /// <summary>
-    /// SafeServiceCaller reports a failed call in a plain MessageBox, which would wait for a person. While
-    /// this guard lives, a timer on the test's thread (it ticks inside the box's modal loop) closes such a
-    /// box and keeps its text; Dispose then fails the test with that text.
-    /// </summary>
-    public sealed class MessageBoxGuard : IDisposable
-    {
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
-        private readonly List<string> texts = new List<string>();
-
-        public MessageBoxGuard()
-        {
-            timer.Tick += (sender, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    texts.Add(box.Text + ": " + (text != null ? text.GetValue(box) : null));
-                    box.Close();
-                }
-            };
-            timer.Start();
-        }
-
-        public void Dispose()
-        {
-            timer.Dispose();
-            Assert.Empty(texts);
-        }
-    }
-
-    /// <summary>
     /// Each report screen, opened through its CardPlugin getter, filtered to the fixture's groups,
     /// organizations, operations or card, and refreshed by its button, shows in its grid the rows that
     /// the fixture's operations give.
@@ -187,7 +142,7 @@ namespace Tests
 
         public ReportTests(ReportFixture data)
         {
-            ReportFixture.NoWinFormsContext();
+            WinFormsSupport.NoSynchronizationContext();
             this.data = data;
         }
 

@@ -227,7 +227,7 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
         /// Returns null on cancel. Throws if the chosen path no longer exists, which the public
         /// overload does not catch.
         /// </summary>
-        private static FileInfo GetCsvSourceFile()
+        internal static FileInfo GetCsvSourceFile()
         {
             using (var dialog = new OpenFileDialog())
             {

@@ -58,20 +58,13 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
         /// </summary>
         private void ImportEntities(object sender, EventArgs e)
         {
-            using (var dialog = new OpenFileDialog())
+            var source = ImportManager.GetCsvSourceFile();
+            if (source == null)
             {
-                dialog.DefaultExt = ImportResource.CsvDialogDefaultExt;
-                dialog.Filter = ImportResource.CsvDialogFilter;
-                dialog.SupportMultiDottedExtensions = true;
-
-                if (dialog.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-
-                MessageBox.Show(ImportEntities(new FileInfo(dialog.FileName)), Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
             }
 
+            MessageBox.Show(ImportEntities(source), Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
             RefreshEntities(sender, EventArgs.Empty);
         }
 
