@@ -201,7 +201,7 @@ namespace Tests
             Get<SpinEdit>(form, "spinNumberPatternStartValue").Value = start;
             Get<SpinEdit>(form, "spinCardAmount").Value = 2;
             Assert.True(Get<CheckEdit>(form, "checkInitialBalance").Enabled);
-            Get<CheckEdit>(form, "checkInitialBalance").Checked = true;
+            Tick(form, "checkInitialBalance");
             Get<SpinEdit>(form, "spinInitialBalance").Value = 50;
             Click(form, "btnOk");
 
@@ -734,6 +734,15 @@ namespace Tests
             var control = Get<Button>(owner, button);
             Assert.True(control.Enabled && control.Visible, button + " can't be clicked");
             control.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks the box as a user does: it turns only when it isn't read-only.</summary>
+        private static void Tick(object owner, string box)
+        {
+            var control = Get<CheckEdit>(owner, box);
+            Assert.True(control.Enabled && control.Visible, box + " can't be clicked");
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
 

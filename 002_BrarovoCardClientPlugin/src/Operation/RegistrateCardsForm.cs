@@ -614,7 +614,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
             this.checkInitialBalance.Name = "checkInitialBalance";
             this.checkInitialBalance.Properties.AutoWidth = true;
             this.checkInitialBalance.Properties.Caption = resources.GetString("checkInitialBalance.Properties.Caption");
-            this.checkInitialBalance.Properties.ReadOnly = true;
+            this.checkInitialBalance.Properties.ReadOnly = false;
             this.checkInitialBalance.CheckedChanged += new System.EventHandler(this.checkInitialBalance_CheckedChanged);
             // 
             // spinInitialBalance
