@@ -35,6 +35,7 @@ namespace Brarovo.Card.Client.Plugin.Report
 			dateEditDateFrom.DateTime = new DateTime(now.Year, now.Month, 1);
 			dateEditDateTo.DateTime = new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month));
 			gridCtrlOperations.Chooser.AllowColumnRename = true;
+			checkShowDeleted_CheckedChanged(checkShowAborted, EventArgs.Empty);
 		}
 
 		public override string Title
