@@ -21,8 +21,8 @@ namespace Tests
     /// stand-in: two card groups, two organizations with a client each, two cards (one per group and
     /// client; the first active, the second sold but not yet activated), a top-up operation (a transfer
     /// to the card's account) and a pass operation (counted by the card's own counter), then operations
-    /// on both cards. Names carry a fresh suffix, so the tests filter out what other tests stored on the
-    /// same server.
+    /// on both cards, the first of them cancelled. Names carry a fresh suffix, so the tests filter out
+    /// what other tests stored on the same server.
     /// </summary>
     public class ReportFixture
     {
@@ -85,7 +85,9 @@ namespace Tests
                     Assert.True(ClientCallHelper.ExecuteManagementCall(c => c.AddAccessor(added)));
                 }
 
-                // Card 1: top-ups of 100 at X and 50 at Y, one pass at X. Card 2: a top-up of 30 at Y, two passes at X.
+                // Card 1: a top-up of 1000 at X, cancelled; top-ups of 100 at X and 50 at Y, one pass at X. Card 2: a top-up of 30 at Y, two passes at X.
+                Execute(OrganizationX, Card1, TopUp, 1000m);
+                Assert.True(ClientCallHelper.ExecutePOSCall(client => client.AbortLastOperation(Card1.ExternalId)));
                 Execute(OrganizationX, Card1, TopUp, 100m);
                 Execute(OrganizationY, Card1, TopUp, 50m);
                 Execute(OrganizationX, Card1, Pass, 0m);

@@ -18,7 +18,7 @@ namespace CardServer
         {
             lock (sync)
             {
-                return store.Requests.Where(item => item.Time >= from && item.Time <= to).OrderByDescending(item => item.Time)
+                return store.Requests.Where(item => item.Status == ServiceRequestStatus.Normal && item.Time >= from && item.Time <= to).OrderByDescending(item => item.Time)
                     .Select(item => item.ToDto()).ToArray();
             }
         }
