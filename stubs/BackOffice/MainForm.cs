@@ -1,6 +1,7 @@
 // Stand-in for the back-office host program, written from the card plug-in's calls: not the real host.
 // The main window: loads CardPlugin (LoadSettings, SetAdapter), lists every entry the plug-in offers,
-// shows a control in the window and a form modally, logs the adapter's events, saves settings on close.
+// shows a control in the window and a form modally, logs the adapter's events, shows a screen's exception
+// and goes on, saves settings on close.
 namespace BackOffice
 {
     using System;
@@ -58,6 +59,12 @@ namespace BackOffice
                     AdapterHost = Setting("AdapterHost")
                 });
             plugin.SetAdapter(new HostAdapter(Log));
+            // As a WinForms host on .NET does, an exception from a screen is shown and the host goes on.
+            Application.ThreadException += (sender, e) =>
+                {
+                    Log(e.Exception.GetType().Name + ": " + e.Exception.Message);
+                    MessageBox.Show(this, e.Exception.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                };
             FormClosed += (sender, e) => plugin.SaveSettings();
         }
 
