@@ -485,6 +485,39 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void LegacyImportFromCsvAddsTheClientsAndTheirCards()
+        {
+            var scene = NewScene("CHG");
+            var file = Path.Combine(Path.GetTempPath(), "legacy-" + suffix + ".csv");
+            var first = NewNumber();
+            var second = NewNumber();
+            // Each line gives a client and a card; the legal position and the status are the enums' numbers.
+            File.WriteAllText(file, string.Join(Environment.NewLine,
+                "LegalPosition;OrganizationExternalCode;Name;AcessorGroupName;ClientName;ExternalId;ActivityStatus;Number",
+                "0;" + scene.Organization.External + ";Иванов " + suffix + ";" + scene.Group.Name + ";Иванов " + suffix + ";A" + suffix + ";0;" + first,
+                "1;" + scene.Organization.External + ";Ромашка " + suffix + ";" + scene.Group.Name + ";Ромашка " + suffix + ";B" + suffix + ";1;" + second),
+                new UTF8Encoding(true));
+            try
+            {
+                using (AnswerFileDialog(file))
+                {
+                    plugin.ImportFromCsv();
+                }
+
+                var clients = Management(c => c.GetClients()).Where(client => client.Name.EndsWith(suffix)).OrderBy(client => client.Name).ToArray();
+                Assert.Equal(new[] { "Иванов " + suffix, "Ромашка " + suffix }, clients.Select(client => client.Name).ToArray());
+                var cards = CardsOf(scene.Group).OrderBy(card => card.ExternalId).ToArray();
+                Assert.Equal(new[] { first, second }, cards.Select(card => card.Number).ToArray());
+                Assert.Equal(clients.Select(client => client.Id).ToArray(), cards.Select(card => card.Owner.Id).ToArray());
+                Assert.Equal(new[] { ActivityStatus.Active, ActivityStatus.Inactive }, cards.Select(card => card.Activity).ToArray());
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         // ---- data, made through the services ----
 
         private sealed class Scene

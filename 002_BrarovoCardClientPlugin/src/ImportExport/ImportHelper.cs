@@ -81,7 +81,7 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
         [Obsolete]
         public void ImportCards(IEnumerable<CardInfo> cards)
         {
-            var newCards = new List<CardAccessor>();
+            var newCards = new List<Accessor>();
             // One timestamp is taken for the whole batch, so every card shares the same
             // ActivationDate. CreationDate is read again for each card.
             var dateTime = DateTime.Now;
