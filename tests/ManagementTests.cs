@@ -12,6 +12,7 @@ using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
 using Brarovo.UI.Common.Helpers;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Xunit;
@@ -218,6 +219,23 @@ namespace Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void DeletedGroupIsNotOfferedInTheCardForm()
+        {
+            var kept = AddedGroup();
+            var deleted = NewGroup();
+            deleted.Name = "Удалённая " + unique;
+            Assert.True(Repository<AccessorGroup>().Add(deleted));
+            Repository<AccessorGroup>().Remove(EntityControllerLocator.Instance.GetController<AccessorGroup>().GetAllLight().Single(item => item.Name == deleted.Name));
+
+            using (var form = new AddEditCardAccessorForm(ManagementResources.AccessorAddFormCaption, new CardAccessor(), adapter))
+            {
+                var groups = Find<ComboBoxEdit>(form).Single(combo => combo.Name == "comboAccessorGroup").Properties.Items.Cast<AccessorGroup>().ToList();
+                Assert.Contains(groups, group => group.Id == kept.Id);
+                Assert.DoesNotContain(groups, group => group.Name == deleted.Name);
             }
         }
 

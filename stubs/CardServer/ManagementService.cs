@@ -13,19 +13,21 @@ namespace CardServer
 
     public partial class CardService
     {
-        // ---- shared by the three contracts: full lists, deleted items included (the plug-in filters them) ----
+        // ---- shared by the three contracts: full lists. The plug-in offers most of them for choosing
+        // without filtering, so deleted items are left out; the plug-in calls neither GetAccessors nor
+        // GetScheduledTasks, which keep deleted items for callers that filter them ----
 
-        public Organization[] GetOrganizations() { return List(store.Organizations, true); }
+        public Organization[] GetOrganizations() { return List(store.Organizations, false); }
 
-        public AccessorGroup[] GetAccessorGroups() { return List(store.Groups, true); }
+        public AccessorGroup[] GetAccessorGroups() { return List(store.Groups, false); }
 
         public Accessor[] GetAccessors() { return List(store.Cards, true).Cast<Accessor>().ToArray(); }
 
-        public Client[] GetClients() { return List(store.Clients, true); }
+        public Client[] GetClients() { return List(store.Clients, false); }
 
-        public Service[] GetServices() { return List(store.Services, true); }
+        public Service[] GetServices() { return List(store.Services, false); }
 
-        public CounterType[] GetCounterTypes() { return List(store.CounterTypes, true); }
+        public CounterType[] GetCounterTypes() { return List(store.CounterTypes, false); }
 
         public ScheduledTask[] GetScheduledTasks() { return List(store.ScheduledTasks, true); }
 
