@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Management;
 using Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor;
+using Brarovo.Card.Client.Plugin.Management.Entities.Client;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
@@ -215,6 +216,35 @@ namespace Tests
                 Assert.Contains(rows, row => row.ExternalId == "IA" + unique && row.Number == "NA" + unique);
                 Assert.Contains(rows, row => row.ExternalId == "IB" + unique && row.Number == "NB" + unique);
                 Assert.Contains(string.Format(ManagementResources.AccessorImportEventComment, Path.GetFileName(file)), adapter.Created);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ClientsImportedFromCsvAreOnTheServer()
+        {
+            var organization = NewOrganization();
+            Assert.True(Repository<Organization>().Add(organization));
+            var file = Path.Combine(Path.GetTempPath(), "clients-" + unique + ".csv");
+            File.WriteAllText(file,
+                              "LegalPosition;OrganizationExternalCode;Name" + Environment.NewLine
+                              + "0;" + organization.External + ";Иванов " + unique + Environment.NewLine
+                              + "1;" + organization.External + ";ООО Ромашка " + unique + Environment.NewLine,
+                              new UTF8Encoding(true));
+            try
+            {
+                var controller = (ClientController)EntityControllerLocator.Instance.GetController<Brarovo.Card.Presentation.DTO.Client>();
+
+                var message = controller.ImportEntities(new FileInfo(file));
+
+                Assert.Equal(ImportResource.ImportSuccessMessage, message);
+                var rows = Rows<Brarovo.Card.Presentation.DTO.Client>(ManagementResources.ClientViewTitle);
+                Assert.Contains(rows, row => row.Name == "Иванов " + unique && row.LegalPosition == LegalPosition.Individual);
+                Assert.Contains(rows, row => row.Name == "ООО Ромашка " + unique && row.LegalPosition == LegalPosition.Legal);
+                Assert.Contains(string.Format(ManagementResources.ClientImportEventComment, Path.GetFileName(file)), adapter.Created);
             }
             finally
             {

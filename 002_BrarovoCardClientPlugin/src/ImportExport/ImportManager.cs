@@ -310,7 +310,7 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
         }
 
         [Obsolete]
-        private static void Import(FileInfo source, IEnumerable<Type> types, string[] delimiters)
+        internal static void Import(FileInfo source, IEnumerable<Type> types, string[] delimiters)
         {
             if(types == null)
             {

@@ -72,14 +72,19 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.Client
         /// </summary>
         internal string ImportEntities(FileInfo source)
         {
-            // ImportManager reports only through its message; the audit event is written only when
-            // it returns the success text.
-            var message = ImportManager.ImportFromCsv(source, ImportDelimiter, ImportedType.Client, default(FilterType));
-            if (message == ImportResource.ImportSuccessMessage)
+            // Clients take the import path of the legacy entry (ImportHelper.ImportClients); the
+            // audit event is written only when it ends without an error.
+            try
             {
-                Adapter.HandleObjectCreatedEvent(string.Format(ManagementResources.ClientImportEventComment, source.Name));
+                ImportManager.Import(source, new[] { typeof(ClientInfo) }, new[] { ImportDelimiter });
             }
-            return message;
+            catch (Exception ex)
+            {
+                return String.Format(ImportResource.ImportErrorMessage, Environment.NewLine, ex.Message);
+            }
+
+            Adapter.HandleObjectCreatedEvent(string.Format(ManagementResources.ClientImportEventComment, source.Name));
+            return ImportResource.ImportSuccessMessage;
         }
 
         protected override string AddEventComment
