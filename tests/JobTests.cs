@@ -535,7 +535,8 @@ namespace Tests
         /// </summary>
         private Scene NewScene(string chargePrefix)
         {
-            var scene = new Scene { AccountType = new AccountType { Id = Guid.NewGuid(), Name = "Бонусы " + suffix } };
+            // The account type has its template, as the account type form always gives one (the group and organization forms read it).
+            var scene = new Scene { AccountType = new AccountType { Id = Guid.NewGuid(), Name = "Бонусы " + suffix, AccountTemplate = new Account { Name = "Бонусы " + suffix, Counters = new AccountCounter[0] } } };
             Management(c => c.AddAccountType(scene.AccountType));
             scene.Organization = NewOrganization("A", scene.AccountType, 1000m);
             scene.Group = new AccessorGroup

@@ -5,15 +5,19 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Management;
+using Brarovo.Card.Client.Plugin.Management.Entities;
 using Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor;
 using Brarovo.Card.Client.Plugin.Management.Entities.Client;
+using Brarovo.Card.Client.Plugin.Management.Entities.Organization;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
 using Brarovo.UI.Common.Helpers;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Xunit;
@@ -224,6 +228,60 @@ namespace Tests
         }
 
         [Fact]
+        public void OrganizationGivenAnAccountInItsFormIsAStrategySource()
+        {
+            var accountType = new AccountType
+            {
+                Name = "Бонусы " + unique,
+                AccountTemplate = new Account { Name = "Бонусы " + unique, Counters = new AccountCounter[0] }
+            };
+            Assert.True(Repository<AccountType>().Add(accountType));
+            var view = (EntityView)Pages().Single(page => page.Text == ManagementResources.OrganizationViewTitle).Tag;
+
+            // The form opens modally from the tab's Add button: the user types the code, ticks the account type and confirms.
+            using (var window = new Form())
+            using (OnShown<AddEditOrganizationForm>(form =>
+                {
+                    Find<TextEdit>(form).Single(edit => edit.Name == "textName").Text = "Организация " + unique;
+                    Find<TextEdit>(form).Single(edit => edit.Name == "textExternal").Text = "ORG" + unique;
+                    var types = Find<CheckedListBoxControl>(form).Single();
+                    types.SetItemChecked(IndexOf(types, item => item.ToString() == accountType.Name), true);
+                    Click(form, "buttonOk");
+                }))
+            {
+                window.Controls.Add(control);
+                window.Show();
+                var tabs = Find<TabControl>(control).Single();
+                tabs.SelectedIndex = tabs.TabPages.IndexOf(Pages().Single(page => page.Tag == view));
+                Click(view, "buttonOrganizationAdd");
+            }
+
+            // The strategy form gets the lists the operation form passes, here only this organization: the
+            // member form selects its first member at once, and an organization without accounts there
+            // makes the list box stand-in throw (AddStrategyMemberForm.cs:100 selects index 0 of an empty list).
+            var strategy = EntityManagementControl.StrategyTemplates.OfType<TransferStrategy>().First().GetCopy();
+            using (var form = new AddEditStrategyForm(strategy.TypeName, strategy,
+                       EntityControllerLocator.Instance.GetController<Organization>().GetAllFull().Where(item => item.External == "ORG" + unique),
+                       EntityControllerLocator.Instance.GetController<AccessorGroup>().GetAllFull(),
+                       EntityControllerLocator.Instance.GetController<AccountType>().GetAllFull()))
+            using (OnShown<AddStrategyMemberForm>(members =>
+                {
+                    var list = Find<ListBoxControl>(members).Single(box => box.Name == "listBoxMember");
+                    list.SelectedIndex = IndexOf(list, item => item.ToString() == "Организация " + unique);
+                    Click(members, "buttonOk");
+                }))
+            {
+                form.Show();
+                Click(form, "buttonAddSource");
+                Click(form, "buttonOk");
+            }
+
+            var source = strategy.SourceOrganizations.Single();
+            Assert.Equal("ORG" + unique, source.Key.External);
+            Assert.Equal(accountType.Name, source.Value.Name);
+        }
+
+        [Fact]
         public void ClientsImportedFromCsvAreOnTheServer()
         {
             var organization = NewOrganization();
@@ -347,6 +405,36 @@ namespace Tests
                 rows.Add((T)gridView.GetRow(handle));
             }
             return rows;
+        }
+
+        /// <summary>Runs the step on the form once the code under test has shown it (modally, so the test's own call waits).</summary>
+        private static IDisposable OnShown<TForm>(Action<TForm> step) where TForm : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(item => item.Visible);
+                if (form != null)
+                {
+                    timer.Stop();
+                    step(form);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void Click(Control parent, string button)
+        {
+            var control = Find<SimpleButton>(parent).Single(item => item.Name == button);
+            Assert.True(control.Enabled && control.Visible, button + " can't be clicked");
+            control.PerformClick();
+            Application.DoEvents();
+        }
+
+        private static int IndexOf(ListBox list, Func<object, bool> match)
+        {
+            return list.Items.Cast<object>().ToList().FindIndex(item => match(item));
         }
 
         private static IEnumerable<TControl> Find<TControl>(Control parent) where TControl : Control

@@ -52,7 +52,8 @@ namespace Tests
                 });
                 Plugin.SetAdapter(new TestAdapter());
 
-                var accountType = new AccountType { Id = Guid.NewGuid(), Name = "Счёт " + Suffix };
+                // Its template as the account type form always gives one (the group and organization forms read it).
+                var accountType = new AccountType { Id = Guid.NewGuid(), Name = "Счёт " + Suffix, AccountTemplate = new Account { Name = "Счёт " + Suffix, Counters = new AccountCounter[0] } };
                 MoneyType = new CounterType { Id = Guid.NewGuid(), Name = "Деньги " + Suffix };
                 VisitsType = new CounterType { Id = Guid.NewGuid(), Name = "Посещения " + Suffix };
                 GroupA = new AccessorGroup { Id = Guid.NewGuid(), Name = "Тип A " + Suffix };

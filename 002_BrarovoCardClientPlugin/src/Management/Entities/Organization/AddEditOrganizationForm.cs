@@ -1,25 +1,41 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using Brarovo.Card.Client.Plugin.Management.Model;
+using Brarovo.Card.Client.Plugin.Properties;
+using Brarovo.Card.Presentation.DTO;
 
 namespace Brarovo.Card.Client.Plugin.Management.Entities.Organization
 {
+    using AccountType = Brarovo.Card.Presentation.DTO.AccountType;
+    using CounterType = Brarovo.Card.Presentation.DTO.CounterType;
+    using Service = Brarovo.Card.Presentation.DTO.Service;
+
     /// <summary>
     /// Форма добавления/редактирования организации.
     /// </summary>
     internal partial class AddEditOrganizationForm : EntityForm
     {
+        private readonly IEnumerable<Service> services;
+        private readonly IEnumerable<CounterType> counterTypes;
+
         public AddEditOrganizationForm()
         {
             InitializeComponent();
         }
 
-        public AddEditOrganizationForm( string caption, Presentation.DTO.Organization organization )
+        public AddEditOrganizationForm( string caption, Presentation.DTO.Organization organization,
+            IEnumerable<AccountType> accountTypes, IEnumerable<Service> services, IEnumerable<CounterType> counterTypes )
             : this()
         {
             Text = caption;
             Organization = organization;
+            this.services = services;
+            this.counterTypes = counterTypes;
 
-            RefreshData();
+            RefreshData( accountTypes );
         }
 
         public Presentation.DTO.Organization Organization { get; protected set; }
@@ -42,6 +58,27 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.Organization
         {
             Organization.Name = textName.Text;
             Organization.External = textExternal.Text;
+            // As in the card group form, the checked account types are the organization's accounts.
+            Organization.Accounts = checkListAccountTypes.Items.OfType<CheckedListBoxItem>()
+                .Where( item => item.CheckState == CheckState.Checked ).Select( item => (Account)item.Value ).ToArray();
+        }
+
+        private void buttonEditAccount_Click( object sender, EventArgs e )
+        {
+            var item = checkListAccountTypes.SelectedItem as CheckedListBoxItem;
+            if ( item != null )
+            {
+                using ( var form = new AddEditAccountForm( AdministrationResources.EditAccount, (Account)item.Value,
+                    EntityManagementControl.StrategyTemplates, services, counterTypes ) )
+                {
+                    form.ShowDialog( this );
+                }
+            }
+        }
+
+        private void checkListAccountTypes_DoubleClick( object sender, EventArgs e )
+        {
+            buttonEditAccount_Click( sender, e );
         }
 
         private void textName_EditValueChanged( object sender, EventArgs e )
@@ -57,10 +94,18 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.Organization
             SetOkButtonEnabledByErrors();
         }
 
-        private void RefreshData()
+        private void RefreshData( IEnumerable<AccountType> accountTypes )
         {
             textName.Text = Organization.Name;
             textExternal.Text = Organization.External;
+
+            // Each account type is listed with the organization's account of that type (checked) or
+            // a new account made from the type's template (unchecked).
+            foreach ( var accountType in accountTypes )
+            {
+                var account = Organization.Accounts.FirstOrDefault( item => !item.IsDeleted && item.AccountType.Equals( accountType ) );
+                checkListAccountTypes.Items.Add( new CheckedListBoxItem( account ?? Account.Create( accountType, false ), account != null ) );
+            }
         }
 
         private void SetOkButtonEnabledByErrors()

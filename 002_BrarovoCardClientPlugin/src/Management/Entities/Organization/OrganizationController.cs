@@ -3,7 +3,11 @@ using Brarovo.Card.Client.Plugin.Properties;
 
 namespace Brarovo.Card.Client.Plugin.Management.Entities.Organization
 {
+    using Account = Brarovo.Card.Presentation.DTO.Account;
+    using AccountType = Brarovo.Card.Presentation.DTO.AccountType;
+    using CounterType = Brarovo.Card.Presentation.DTO.CounterType;
     using Organization = Brarovo.Card.Presentation.DTO.Organization;
+    using Service = Brarovo.Card.Presentation.DTO.Service;
 
     /// <summary>
     /// Контроллер организаций.
@@ -37,14 +41,18 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.Organization
 
         protected override EntityForm CreateEntityForm(Organization entity)
         {
-            return entity == null
-                ? new AddEditOrganizationForm(ManagementResources.OrganizationAddFormCaption,
-                                              new Organization
-                                              {
-                                                  Name = ManagementResources.OrganizationDefaultName,
-                                                  External = ManagementResources.OrganizationDefaultExternal
-                                              })
-                : new AddEditOrganizationForm(ManagementResources.OrganizationEditFormCaption, entity);
+            // The account editor offers the account types, and its counters the services and counter types.
+            return new AddEditOrganizationForm(
+                entity == null ? ManagementResources.OrganizationAddFormCaption : ManagementResources.OrganizationEditFormCaption,
+                entity ?? new Organization
+                          {
+                              Name = ManagementResources.OrganizationDefaultName,
+                              External = ManagementResources.OrganizationDefaultExternal,
+                              Accounts = new Account[0]
+                          },
+                EntityControllerLocator.Instance.GetController<AccountType>().GetAllFull(),
+                EntityControllerLocator.Instance.GetController<Service>().GetAllLight(),
+                EntityControllerLocator.Instance.GetController<CounterType>().GetAllLight());
         }
 
         protected override string AddEventComment
