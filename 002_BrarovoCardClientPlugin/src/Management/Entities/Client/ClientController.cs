@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin.ImportExport;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
-using Brarovo.Card.Presentation.DTO;
 
 namespace Brarovo.Card.Client.Plugin.Management.Entities.Client
 {
