@@ -198,8 +198,9 @@ namespace Tests
 
             Choose(Get<ComboBoxEdit>(form, "comboAccessorGroup"), scene.Group);
             Get<SpinEdit>(form, "spinNumberPatternDigits").Value = 9;
-            Get<SpinEdit>(form, "spinNumberPatternStartValue").Value = start;
-            Get<SpinEdit>(form, "spinCardAmount").Value = 2;
+            // Typed, as a user's text arrives.
+            Get<SpinEdit>(form, "spinNumberPatternStartValue").Text = start.ToString(CultureInfo.InvariantCulture);
+            Get<SpinEdit>(form, "spinCardAmount").Text = "2";
             Assert.True(Get<CheckEdit>(form, "checkInitialBalance").Enabled);
             Tick(form, "checkInitialBalance");
             Get<SpinEdit>(form, "spinInitialBalance").Value = 50;

@@ -63,6 +63,16 @@ namespace DevExpress.XtraEditors
             DecimalPlaces = properties.IsFloatValue ? GetDecimalPlaces(properties) : 0;
         }
 
+        /// <summary>
+        /// Mono's UpDownBase leaves ChangingText set when it writes the text already shown and then takes the next
+        /// typed change for its own, so a value typed in one change was never read. Cleared here, typed text counts.
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
+
         /// <summary>Decimal places of a float spin, read from its formats ("n2", "f0"...), 2 otherwise.</summary>
         internal static int GetDecimalPlaces(RepositoryItemTextEdit properties)
         {
