@@ -118,18 +118,19 @@ namespace DevExpress.XtraEditors
             {
                 return;
             }
-            if (!settingValue && base.SelectedIndex >= 0)
-            {
-                editValue = properties.Items[base.SelectedIndex];
-            }
             base.OnSelectedIndexChanged(e);
         }
 
+        /// <summary>Mono raises SelectedValueChanged first of the three, so the new item is taken here.</summary>
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             if (mirroring)
             {
                 return;
+            }
+            if (!settingValue && base.SelectedIndex >= 0)
+            {
+                editValue = properties.Items[base.SelectedIndex];
             }
             base.OnSelectedValueChanged(e);
         }
