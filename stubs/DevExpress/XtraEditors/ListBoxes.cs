@@ -9,8 +9,8 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     /// <summary>
-    /// List box. DataSource (a list) is copied into the items on assignment and on every Refresh(), so a
-    /// list changed in place shows up after Refresh(). SelectedValue is the selected item.
+    /// List box. DataSource (a list) is copied into the items on assignment, when the control is shown and on
+    /// every Refresh(), so a list changed in place shows up after Refresh(). SelectedValue is the selected item.
     /// </summary>
     public class ListBoxControl : ListBox, ISupportInitialize
     {
@@ -33,6 +33,19 @@ namespace DevExpress.XtraEditors
 
         public new event EventHandler SelectedValueChanged;
 
+        /// <summary>An index outside the items is ignored.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                if (value >= -1 && value < Items.Count)
+                {
+                    base.SelectedIndex = value;
+                }
+            }
+        }
+
         public override void Refresh()
         {
             if (dataSource != null)
@@ -40,6 +53,16 @@ namespace DevExpress.XtraEditors
                 Reload();
             }
             base.Refresh();
+        }
+
+        /// <summary>A list filled after it was bound shows its items when the form shows.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (dataSource != null)
+            {
+                Reload();
+            }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -96,6 +119,8 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl()
         {
             items = new CheckedListBoxItemCollection(this);
+            // One click on an item ticks it.
+            CheckOnClick = true;
         }
 
         public new event Controls.ItemCheckEventHandler ItemCheck;
@@ -122,6 +147,15 @@ namespace DevExpress.XtraEditors
                 Reload();
             }
             base.Refresh();
+        }
+
+        /// <summary>Ticks or clears an item; an index outside the items is ignored.</summary>
+        public new void SetItemChecked(int index, bool value)
+        {
+            if (index >= 0 && index < base.Items.Count)
+            {
+                base.SetItemChecked(index, value);
+            }
         }
 
         protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
