@@ -389,6 +389,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 dataGrid.Columns.Add(dataColumn);
             }
 
+            // Mono keeps the headers one line high; a band caption over a column caption needs two.
+            if (dataGrid.Columns.Cast<DataGridViewColumn>().Any(item => item.HeaderText.Contains("\n")))
+            {
+                dataGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+                dataGrid.ColumnHeadersHeight = 2 * dataGrid.Font.Height + 8;
+            }
+
             var stale = autoFilterTexts.Keys.Where(column => !columns.Cast<GridColumn>().Contains(column)).ToList();
             foreach (var column in stale)
             {
@@ -604,6 +611,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 value = value is string && ((string)value).Length == 0 && !targetType.IsValueType
                     ? null
                     : TypeDescriptor.GetConverter(targetType).ConvertFrom(null, CultureInfo.CurrentCulture, value);
+            }
+
+            // An edit that ends with the value it started with changes nothing.
+            if (Equals(value, property.GetValue(row)))
+            {
+                return;
             }
 
             property.SetValue(row, value);
