@@ -33,7 +33,7 @@ namespace DevExpress.XtraEditors
 
         public event ChangingEventHandler EditValueChanging;
 
-        /// <summary>Raised when the text does not satisfy the mask. This stand-in never raises it: the text is kept.</summary>
+        /// <summary>Raised when the text does not satisfy the mask. This stand-in never raises it: text that a numeric mask does not allow is refused as it is typed, other text is kept.</summary>
         public event InvalidValueExceptionEventHandler InvalidValue
         {
             add { }
@@ -101,10 +101,15 @@ namespace DevExpress.XtraEditors
                 return;
             }
 
-            var args = new ChangingEventArgs(Text);
-            OnEditValueChanging(args);
+            var args = new ChangingEventArgs(Text) { Cancel = !FitsMask };
+            if (!args.Cancel)
+            {
+                OnEditValueChanging(args);
+            }
             if (args.Cancel)
             {
+                // The caret stays where the refused text was typed.
+                int caret = Math.Max(0, SelectionStart - Text.Length + lastText.Length);
                 settingEditValue = true;
                 try
                 {
@@ -114,6 +119,7 @@ namespace DevExpress.XtraEditors
                 {
                     settingEditValue = false;
                 }
+                Select(Math.Min(caret, lastText.Length), 0);
                 return;
             }
 
@@ -148,6 +154,22 @@ namespace DevExpress.XtraEditors
                 var maskType = properties.Mask.MaskType;
                 return maskType == MaskType.Numeric
                     || (maskType == MaskType.None && properties.DisplayFormat.FormatType == FormatType.Numeric);
+            }
+        }
+
+        /// <summary>
+        /// False when a numeric mask is set and the text does not begin a number that the mask allows
+        /// ("n2": at most two decimals); such text is refused as it is typed.
+        /// </summary>
+        private bool FitsMask
+        {
+            get
+            {
+                decimal value;
+                var decimals = Regex.Match(properties.Mask.EditMask ?? string.Empty, @"^[nNfF](\d+)$");
+                return properties.Mask.MaskType != MaskType.Numeric || Text.Length == 0
+                    || (decimal.TryParse(Text + "0", NumberStyles.Number, CultureInfo.CurrentCulture, out value)
+                        && (!decimals.Success || decimal.Round(value, int.Parse(decimals.Groups[1].Value)) == value));
             }
         }
 
