@@ -21,6 +21,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using Xunit;
+using static Tests.WinFormsSupport;
 
 namespace Tests
 {
@@ -151,8 +152,8 @@ namespace Tests
             Get<TextEdit>(form, "textNumber").Text = number;
             Choose(Get<ComboBoxEdit>(form, "comboAccessorGroup"), scene.Group);
             var owner = Get<ComboBoxEdit>(form, "comboOwner");
-            owner.SelectedItem = owner.Properties.Items[0]; // the "no owner" entry
-            Get<CheckEdit>(form, "checkUseParentValidator").Checked = true;
+            owner.SelectedIndex = 0; // the "no owner" entry
+            Tick(form, "checkUseParentValidator");
             Click(form, "btnOk");
 
             Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -200,6 +201,7 @@ namespace Tests
             Get<SpinEdit>(form, "spinNumberPatternDigits").Value = 9;
             Get<SpinEdit>(form, "spinNumberPatternStartValue").Value = start;
             Get<SpinEdit>(form, "spinCardAmount").Value = 2;
+            // The designer makes this box read-only, so a click can't tick it; the test sets it from code.
             Assert.True(Get<CheckEdit>(form, "checkInitialBalance").Enabled);
             Get<CheckEdit>(form, "checkInitialBalance").Checked = true;
             Get<SpinEdit>(form, "spinInitialBalance").Value = 50;
@@ -222,7 +224,7 @@ namespace Tests
             var card = NewCard(scene);
             var form = Shown(plugin.GetOperationForm("Начисление", scene.Charge.External, scene.Organization.External));
 
-            Get<CheckEdit>(form, "radioNumber").Checked = true;
+            Tick(form, "radioNumber");
             Get<TextEdit>(form, "textNumber").Text = card.Number;
             Get<SpinEdit>(form, "textValue").Value = 30;
             Click(form, "btnOk");
@@ -258,7 +260,7 @@ namespace Tests
             Management(c => c.AddService(payment));
             var form = Shown(plugin.GetOperationForm("Оплата", payment.External, scene.Organization.External));
 
-            Get<CheckEdit>(form, "radioNumber").Checked = true;
+            Tick(form, "radioNumber");
             Get<TextEdit>(form, "textNumber").Text = card.Number;
             Get<SpinEdit>(form, "textValue").Value = 20;
             Click(form, "btnOk");
@@ -328,7 +330,7 @@ namespace Tests
             };
             var form = Shown(plugin.GetCancelLastOperationForm());
 
-            Get<CheckEdit>(form, "radioNumber").Checked = true;
+            Tick(form, "radioNumber");
             Get<TextEdit>(form, "textNumber").Text = card.Number;
             Click(form, "btnOk");
 
@@ -347,7 +349,7 @@ namespace Tests
             var card = NewCard(scene);
 
             var delete = Shown(plugin.GetDeleteCardForm());
-            Get<CheckEdit>(delete, "radioNumber").Checked = true;
+            Tick(delete, "radioNumber");
             Get<TextEdit>(delete, "textNumber").Text = card.Number;
             Click(delete, "btnOk");
 
@@ -356,7 +358,7 @@ namespace Tests
             Assert.Single(adapter.Deleted);
 
             var restore = Shown(plugin.GetRestoreCardForm());
-            Get<CheckEdit>(restore, "radioNumber").Checked = true;
+            Tick(restore, "radioNumber");
             Get<TextEdit>(restore, "textNumber").Text = card.Number;
             Click(restore, "btnOk");
 
@@ -372,7 +374,7 @@ namespace Tests
             var card = NewCard(scene);
             var form = Shown(plugin.GetDeleteCardForm());
 
-            Get<CheckEdit>(form, "radioNumber").Checked = true;
+            Tick(form, "radioNumber");
             Get<TextEdit>(form, "textNumber").Text = string.Empty;
             Click(form, "btnOk");
 
@@ -715,37 +717,10 @@ namespace Tests
             return new ResourceManager("Brarovo.Card.Client.Plugin.Properties." + resources, typeof(CardPlugin).Assembly).GetString(name);
         }
 
-        private static T Get<T>(object owner, string field) where T : class
-        {
-            for (var type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                var info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (info != null)
-                {
-                    return (T)info.GetValue(owner);
-                }
-            }
-
-            throw new MissingFieldException(owner.GetType().Name, field);
-        }
-
-        private static void Click(object owner, string button)
-        {
-            var control = Get<Button>(owner, button);
-            Assert.True(control.Enabled && control.Visible, button + " can't be clicked");
-            control.PerformClick();
-            Application.DoEvents();
-        }
-
+        /// <summary>Picks the entity's item through the combo's index, as a user's pick arrives.</summary>
         private static void Choose(ComboBoxEdit combo, Entity entity)
         {
-            combo.SelectedItem = combo.Properties.Items.Cast<object>().OfType<Entity>().Single(item => item.Id == entity.Id);
-        }
-
-        /// <summary>The grid's cells: the DataGridView inside the grid control.</summary>
-        private static DataGridView Cells(Control grid)
-        {
-            return grid as DataGridView ?? grid.Controls.Cast<Control>().Select(Cells).FirstOrDefault(item => item != null);
+            combo.SelectedIndex = combo.Properties.Items.Cast<Entity>().ToList().FindIndex(item => item.Id == entity.Id);
         }
 
         private static int ColumnOf(Control grid, string fieldName)

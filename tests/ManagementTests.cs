@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,21 +8,27 @@ using System.Text;
 using System.Windows.Forms;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Management;
+using Brarovo.Card.Client.Plugin.Management.Entities;
 using Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor;
+using Brarovo.Card.Client.Plugin.Management.Entities.Service;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
 using Brarovo.UI.Common.Helpers;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Xunit;
+using static Tests.WinFormsSupport;
 
 namespace Tests
 {
     /// <summary>
     /// Reference-data management as the host gets it from CardPlugin.GetManagementControl, against the
     /// card server stand-in: one tab per entity, entities added, changed and removed through the
-    /// controllers' repositories, and a card import from a CSV file.
+    /// controllers' repositories or, for cards and operation types, through the tab's buttons and edit
+    /// forms as a user fills them, and a card import from a CSV file.
     /// </summary>
     public class ManagementTests : IDisposable
     {
@@ -29,6 +36,7 @@ namespace Tests
         private readonly EntityManagementControl control;
         private readonly string unique = Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly Func<string, string, MessageBoxButtons, DialogResult> previousHandler = GuiUtil.MessageBoxHandler;
+        private Form window;
 
         public ManagementTests()
         {
@@ -47,6 +55,11 @@ namespace Tests
         public void Dispose()
         {
             control.Dispose();
+            if (window != null)
+            {
+                window.Dispose();
+            }
+
             GuiUtil.MessageBoxHandler = previousHandler;
         }
 
@@ -120,35 +133,108 @@ namespace Tests
         [Fact]
         public void CardAccessorTab()
         {
-            var group = AddedGroup();
-            var card = new CardAccessor
-            {
-                ExternalId = "T" + unique,
-                Number = "N" + unique,
-                Group = group,
-                Activity = ActivityStatus.Active,
-                CreationDate = DateTime.Now,
-                Accounts = new Account[0],
-                Counters = new AccountableCounter[0]
-            };
+            // The card form copies the accounts of the group picked in it: a group with an account, after another one.
+            AddedGroup();
+            var group = NewGroup();
+            group.Name = "Группа со счётом " + unique;
+            var accountType = new AccountType { Id = Guid.NewGuid(), Name = "Бонусы " + unique };
+            group.AccessorTemplate.Accounts = new[] { new Account { Name = accountType.Name, AccountType = accountType, Counters = new AccountCounter[0] } };
+            Assert.True(Repository<AccessorGroup>().Add(group));
 
-            AddAndFind(ManagementResources.AccessorViewTitle, card, ManagementResources.AccessorAddEventComment,
-                       (CardAccessor row) => row.ExternalId == card.ExternalId && row.Number == card.Number);
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditCardAccessorForm>(form =>
+                {
+                    Get<ButtonEdit>(form, "editExternalId").Text = "T" + unique;
+                    Get<TextEdit>(form, "textNumber").Text = "N" + unique;
+                    var groups = Get<ComboBoxEdit>(form, "comboAccessorGroup");
+                    groups.SelectedIndex = groups.Properties.Items.Cast<AccessorGroup>().ToList().FindIndex(item => item.Name == group.Name);
+                    Click(form, "buttonOk");
+                });
+                Click(View(ManagementResources.AccessorViewTitle), "btnAccessorsAdd");
+            }
+
+            var card = Rows<CardAccessor>(ManagementResources.AccessorViewTitle).Single(row => row.ExternalId == "T" + unique);
+            card = EntityControllerLocator.Instance.GetController<CardAccessor>().GetFull(card);
+            Assert.Equal(new[] { group.Name, "N" + unique, accountType.Name }, new[] { card.Group.Name, card.Number, card.Accounts.Single().AccountType.Name });
+            Assert.Contains(string.Format(ManagementResources.AccessorAddEventComment, card), adapter.Created);
         }
 
         [Fact]
         public void ServiceTab()
         {
+            // An operation that blocks the cards of a group without accounts, picked as the strategy's source.
+            var group = AddedGroup();
+            var block = new BlockStrategy().TypeName;
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditServiceForm>(form =>
+                {
+                    Get<TextEdit>(form, "textName").Text = "Операция " + unique;
+                    Get<TextEdit>(form, "textExternal").Text = "OP" + unique;
+                    Click(form, "buttonAddStrategy");
+                    var menu = Get<ContextMenuStrip>(Get<PopupMenu>(form, "popupMenuAddStrategies"), "menu");
+                    menu.Items.Cast<ToolStripItem>().Single(item => item.Text == block).PerformClick();
+                    Click(form, "buttonOk");
+                });
+                dialogs.Next<AddEditStrategyForm>(form =>
+                {
+                    Click(form, "buttonAddSource");
+                    Click(form, "buttonOk");
+                });
+                dialogs.Next<AddStrategyMemberForm>(form =>
+                {
+                    var members = Get<ListBoxControl>(form, "listBoxMember");
+                    members.SelectedIndex = members.Items.Cast<StrategyMember>().ToList().FindIndex(item => ((Entity)item.Member).Id == group.Id);
+                    Click(form, "buttonOk");
+                });
+                Click(View(ManagementResources.OperationViewTitle), "btnServiceTypesAdd");
+            }
+
+            var service = Rows<Service>(ManagementResources.OperationViewTitle).Single(row => row.External == "OP" + unique);
+            service = EntityControllerLocator.Instance.GetController<Service>().GetFull(service);
+            var strategy = Assert.IsType<BlockStrategy>(service.Strategies.Single());
+            Assert.Equal(group.Id, strategy.SourceAccessorGroups.Keys.Single().Id);
+            Assert.Contains(string.Format(ManagementResources.OperationAddEventComment, service), adapter.Created);
+        }
+
+        [Fact]
+        public void EditedServiceShowsItsStrategies()
+        {
             var service = new Service
             {
                 Name = "Операция " + unique,
                 External = "OP" + unique,
-                Strategies = new Strategy[0],
+                Strategies = new Strategy[]
+                {
+                    new BlockStrategy { Id = Guid.NewGuid(), Name = "Блокировка " + unique },
+                    new UnBlockStrategy { Id = Guid.NewGuid(), Name = "Разблокировка " + unique }
+                },
                 Externals = new string[0]
             };
+            Assert.True(Repository<Service>().Add(service));
+            var view = View(ManagementResources.OperationViewTitle);
+            var row = Rows<Service>(ManagementResources.OperationViewTitle).FindIndex(item => item.External == service.External);
+            var cells = Cells(Find<GridControl>(view).Single());
+            cells.CurrentCell = cells.Rows[row].Cells[0];
 
-            AddAndFind(ManagementResources.OperationViewTitle, service, ManagementResources.OperationAddEventComment,
-                       (Service row) => row.Name == service.Name && row.External == service.External);
+            // The edit form lists the strategies; the first is removed.
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditServiceForm>(form =>
+                {
+                    var strategies = Get<ListBoxControl>(form, "listBoxStrategies");
+                    Assert.Equal(new[] { "Блокировка " + unique, "Разблокировка " + unique }, strategies.Items.Cast<Strategy>().Select(item => item.Name));
+                    strategies.SelectedIndex = 0;
+                    Click(form, "buttonRemoveStrategy");
+                    Click(form, "buttonOk");
+                });
+                Click(view, "btnServiceTypesEdit");
+            }
+
+            var stored = EntityControllerLocator.Instance.GetController<Service>().GetFull(Rows<Service>(ManagementResources.OperationViewTitle)[row]);
+            Assert.Equal("Разблокировка " + unique, stored.Strategies.Single().Name);
+            Assert.Contains(string.Format(ManagementResources.OperationEditEventComment, stored), adapter.Modified);
         }
 
         [Fact]
@@ -278,6 +364,23 @@ namespace Tests
             var controller = EntityControllerLocator.Instance.GetController<T>();
             var property = typeof(EntityController<T>).GetProperty("Repository", BindingFlags.Instance | BindingFlags.NonPublic);
             return (EntityRepository<T>)property.GetValue(controller);
+        }
+
+        /// <summary>The tab's view, in a window of its own as the host shows the control, chosen as a click on the tab does.</summary>
+        private EntityView View(string tab)
+        {
+            if (window == null)
+            {
+                window = new Form { ClientSize = new Size(1000, 700) };
+                control.Dock = DockStyle.Fill;
+                window.Controls.Add(control);
+                window.Show();
+            }
+
+            var tabs = Find<TabControl>(control).Single();
+            tabs.SelectedTab = Pages().Single(page => page.Text == tab);
+            Application.DoEvents();
+            return (EntityView)tabs.SelectedTab.Tag;
         }
 
         private IEnumerable<TabPage> Pages()

@@ -55,8 +55,9 @@ namespace Tests
                 var accountType = new AccountType { Id = Guid.NewGuid(), Name = "Счёт " + Suffix };
                 MoneyType = new CounterType { Id = Guid.NewGuid(), Name = "Деньги " + Suffix };
                 VisitsType = new CounterType { Id = Guid.NewGuid(), Name = "Посещения " + Suffix };
-                GroupA = new AccessorGroup { Id = Guid.NewGuid(), Name = "Тип A " + Suffix };
-                GroupB = new AccessorGroup { Id = Guid.NewGuid(), Name = "Тип B " + Suffix };
+                // Like every group the group form makes, each has a card template.
+                GroupA = new AccessorGroup { Id = Guid.NewGuid(), Name = "Тип A " + Suffix, AccessorTemplate = new Accessor { Accounts = new Account[0], Counters = new AccountableCounter[0] } };
+                GroupB = new AccessorGroup { Id = Guid.NewGuid(), Name = "Тип B " + Suffix, AccessorTemplate = new Accessor { Accounts = new Account[0], Counters = new AccountableCounter[0] } };
                 OrganizationX = new Organization { Id = Guid.NewGuid(), Name = "Организация X " + Suffix, External = "X" + Suffix, Accounts = new[] { MoneyAccount(accountType) } };
                 OrganizationY = new Organization { Id = Guid.NewGuid(), Name = "Организация Y " + Suffix, External = "Y" + Suffix, Accounts = new[] { MoneyAccount(accountType) } };
                 var clientX = new Brarovo.Card.Presentation.DTO.Client { Id = Guid.NewGuid(), Name = "Клиент X " + Suffix, Organization = OrganizationX };

@@ -24,6 +24,44 @@ namespace Tests
             }
         }
 
+        /// <summary>A field of a form or control (its child controls are private fields).</summary>
+        public static T Get<T>(object owner, string field) where T : class
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (info != null)
+                {
+                    return (T)info.GetValue(owner);
+                }
+            }
+
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            var control = Get<Button>(owner, button);
+            Assert.True(control.Enabled && control.Visible, button + " can't be clicked");
+            control.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>A click on a check box, as a user's click arrives: its OnClick ticks it.</summary>
+        public static void Tick(object owner, string box)
+        {
+            var control = Get<CheckBox>(owner, box);
+            Assert.True(control.Enabled && control.Visible, box + " can't be clicked");
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>The grid's cells: the DataGridView inside the grid control.</summary>
+        public static DataGridView Cells(Control grid)
+        {
+            return grid as DataGridView ?? grid.Controls.Cast<Control>().Select(Cells).FirstOrDefault(item => item != null);
+        }
+
         /// <summary>Closes every message box that is open and keeps its caption and text.</summary>
         public static void CloseMessageBoxes(List<string> texts)
         {
@@ -56,6 +94,49 @@ namespace Tests
         {
             timer.Dispose();
             Assert.Empty(texts);
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal dialogs that a click opens, as a person would: each step waits, on a timer of the
+    /// test's thread (it ticks inside the modal loop), for the next shown dialog of its type and acts on it.
+    /// A step that throws closes its dialog; Dispose stops the steps left and fails the test with the error.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        private readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
+        private readonly List<Exception> errors = new List<Exception>();
+
+        public void Next<T>(Action<T> step) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timers.Add(timer);
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().LastOrDefault(form => form.Visible);
+                if (dialog == null)
+                {
+                    return;
+                }
+
+                timer.Stop();
+                try
+                {
+                    step(dialog);
+                }
+                catch (Exception error)
+                {
+                    errors.Add(error);
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timers.ForEach(timer => timer.Dispose());
+            Assert.True(errors.Count == 0, string.Join(Environment.NewLine, errors));
         }
     }
 }
