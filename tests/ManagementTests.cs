@@ -1,33 +1,37 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 using Brarovo.Card.Client.Plugin;
 using Brarovo.Card.Client.Plugin.Management;
 using Brarovo.Card.Client.Plugin.Management.Entities;
 using Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor;
 using Brarovo.Card.Client.Plugin.Management.Entities.Client;
 using Brarovo.Card.Client.Plugin.Management.Entities.Organization;
+using Brarovo.Card.Client.Plugin.Management.Entities.Service;
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
 using Brarovo.Card.Presentation.DTO;
 using Brarovo.UI.Common.Helpers;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Xunit;
+using static Tests.WinFormsSupport;
 
 namespace Tests
 {
     /// <summary>
     /// Reference-data management as the host gets it from CardPlugin.GetManagementControl, against the
     /// card server stand-in: one tab per entity, entities added, changed and removed through the
-    /// controllers' repositories, and a card import from a CSV file.
+    /// controllers' repositories or, for cards and operation types, through the tab's buttons and edit
+    /// forms as a user fills them, and a card import from a CSV file.
     /// </summary>
     public class ManagementTests : IDisposable
     {
@@ -35,6 +39,7 @@ namespace Tests
         private readonly EntityManagementControl control;
         private readonly string unique = Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly Func<string, string, MessageBoxButtons, DialogResult> previousHandler = GuiUtil.MessageBoxHandler;
+        private Form window;
 
         public ManagementTests()
         {
@@ -53,6 +58,11 @@ namespace Tests
         public void Dispose()
         {
             control.Dispose();
+            if (window != null)
+            {
+                window.Dispose();
+            }
+
             GuiUtil.MessageBoxHandler = previousHandler;
         }
 
@@ -126,35 +136,108 @@ namespace Tests
         [Fact]
         public void CardAccessorTab()
         {
-            var group = AddedGroup();
-            var card = new CardAccessor
-            {
-                ExternalId = "T" + unique,
-                Number = "N" + unique,
-                Group = group,
-                Activity = ActivityStatus.Active,
-                CreationDate = DateTime.Now,
-                Accounts = new Account[0],
-                Counters = new AccountableCounter[0]
-            };
+            // The card form copies the accounts of the group picked in it: a group with an account, after another one.
+            AddedGroup();
+            var group = NewGroup();
+            group.Name = "Группа со счётом " + unique;
+            var accountType = new AccountType { Id = Guid.NewGuid(), Name = "Бонусы " + unique };
+            group.AccessorTemplate.Accounts = new[] { new Account { Name = accountType.Name, AccountType = accountType, Counters = new AccountCounter[0] } };
+            Assert.True(Repository<AccessorGroup>().Add(group));
 
-            AddAndFind(ManagementResources.AccessorViewTitle, card, ManagementResources.AccessorAddEventComment,
-                       (CardAccessor row) => row.ExternalId == card.ExternalId && row.Number == card.Number);
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditCardAccessorForm>(form =>
+                {
+                    Get<ButtonEdit>(form, "editExternalId").Text = "T" + unique;
+                    Get<TextEdit>(form, "textNumber").Text = "N" + unique;
+                    var groups = Get<ComboBoxEdit>(form, "comboAccessorGroup");
+                    groups.SelectedIndex = groups.Properties.Items.Cast<AccessorGroup>().ToList().FindIndex(item => item.Name == group.Name);
+                    Click(form, "buttonOk");
+                });
+                Click(View(ManagementResources.AccessorViewTitle), "btnAccessorsAdd");
+            }
+
+            var card = Rows<CardAccessor>(ManagementResources.AccessorViewTitle).Single(row => row.ExternalId == "T" + unique);
+            card = EntityControllerLocator.Instance.GetController<CardAccessor>().GetFull(card);
+            Assert.Equal(new[] { group.Name, "N" + unique, accountType.Name }, new[] { card.Group.Name, card.Number, card.Accounts.Single().AccountType.Name });
+            Assert.Contains(string.Format(ManagementResources.AccessorAddEventComment, card), adapter.Created);
         }
 
         [Fact]
         public void ServiceTab()
         {
+            // An operation that blocks the cards of a group without accounts, picked as the strategy's source.
+            var group = AddedGroup();
+            var block = new BlockStrategy().TypeName;
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditServiceForm>(form =>
+                {
+                    Get<TextEdit>(form, "textName").Text = "Операция " + unique;
+                    Get<TextEdit>(form, "textExternal").Text = "OP" + unique;
+                    Click(form, "buttonAddStrategy");
+                    var menu = Get<ContextMenuStrip>(Get<PopupMenu>(form, "popupMenuAddStrategies"), "menu");
+                    menu.Items.Cast<ToolStripItem>().Single(item => item.Text == block).PerformClick();
+                    Click(form, "buttonOk");
+                });
+                dialogs.Next<AddEditStrategyForm>(form =>
+                {
+                    Click(form, "buttonAddSource");
+                    Click(form, "buttonOk");
+                });
+                dialogs.Next<AddStrategyMemberForm>(form =>
+                {
+                    var members = Get<ListBoxControl>(form, "listBoxMember");
+                    members.SelectedIndex = members.Items.Cast<StrategyMember>().ToList().FindIndex(item => ((Entity)item.Member).Id == group.Id);
+                    Click(form, "buttonOk");
+                });
+                Click(View(ManagementResources.OperationViewTitle), "btnServiceTypesAdd");
+            }
+
+            var service = Rows<Service>(ManagementResources.OperationViewTitle).Single(row => row.External == "OP" + unique);
+            service = EntityControllerLocator.Instance.GetController<Service>().GetFull(service);
+            var strategy = Assert.IsType<BlockStrategy>(service.Strategies.Single());
+            Assert.Equal(group.Id, strategy.SourceAccessorGroups.Keys.Single().Id);
+            Assert.Contains(string.Format(ManagementResources.OperationAddEventComment, service), adapter.Created);
+        }
+
+        [Fact]
+        public void EditedServiceShowsItsStrategies()
+        {
             var service = new Service
             {
                 Name = "Операция " + unique,
                 External = "OP" + unique,
-                Strategies = new Strategy[0],
+                Strategies = new Strategy[]
+                {
+                    new BlockStrategy { Id = Guid.NewGuid(), Name = "Блокировка " + unique },
+                    new UnBlockStrategy { Id = Guid.NewGuid(), Name = "Разблокировка " + unique }
+                },
                 Externals = new string[0]
             };
+            Assert.True(Repository<Service>().Add(service));
+            var view = View(ManagementResources.OperationViewTitle);
+            var row = Rows<Service>(ManagementResources.OperationViewTitle).FindIndex(item => item.External == service.External);
+            var cells = Cells(Find<GridControl>(view).Single());
+            cells.CurrentCell = cells.Rows[row].Cells[0];
 
-            AddAndFind(ManagementResources.OperationViewTitle, service, ManagementResources.OperationAddEventComment,
-                       (Service row) => row.Name == service.Name && row.External == service.External);
+            // The edit form lists the strategies; the first is removed.
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditServiceForm>(form =>
+                {
+                    var strategies = Get<ListBoxControl>(form, "listBoxStrategies");
+                    Assert.Equal(new[] { "Блокировка " + unique, "Разблокировка " + unique }, strategies.Items.Cast<Strategy>().Select(item => item.Name));
+                    strategies.SelectedIndex = 0;
+                    Click(form, "buttonRemoveStrategy");
+                    Click(form, "buttonOk");
+                });
+                Click(view, "btnServiceTypesEdit");
+            }
+
+            var stored = EntityControllerLocator.Instance.GetController<Service>().GetFull(Rows<Service>(ManagementResources.OperationViewTitle)[row]);
+            Assert.Equal("Разблокировка " + unique, stored.Strategies.Single().Name);
+            Assert.Contains(string.Format(ManagementResources.OperationEditEventComment, stored), adapter.Modified);
         }
 
         [Fact]
@@ -236,41 +319,34 @@ namespace Tests
                 AccountTemplate = new Account { Name = "Бонусы " + unique, Counters = new AccountCounter[0] }
             };
             Assert.True(Repository<AccountType>().Add(accountType));
-            var view = (EntityView)Pages().Single(page => page.Text == ManagementResources.OrganizationViewTitle).Tag;
-
             // The form opens modally from the tab's Add button: the user types the code, ticks the account type and confirms.
-            using (var window = new Form())
-            using (OnShown<AddEditOrganizationForm>(form =>
-                {
-                    Find<TextEdit>(form).Single(edit => edit.Name == "textName").Text = "Организация " + unique;
-                    Find<TextEdit>(form).Single(edit => edit.Name == "textExternal").Text = "ORG" + unique;
-                    var types = Find<CheckedListBoxControl>(form).Single();
-                    types.SetItemChecked(IndexOf(types, item => item.ToString() == accountType.Name), true);
-                    Click(form, "buttonOk");
-                }))
+            using (var dialogs = new Dialogs())
             {
-                window.Controls.Add(control);
-                window.Show();
-                var tabs = Find<TabControl>(control).Single();
-                tabs.SelectedIndex = tabs.TabPages.IndexOf(Pages().Single(page => page.Tag == view));
-                Click(view, "buttonOrganizationAdd");
+                dialogs.Next<AddEditOrganizationForm>(form =>
+                {
+                    Get<TextEdit>(form, "textName").Text = "Организация " + unique;
+                    Get<TextEdit>(form, "textExternal").Text = "ORG" + unique;
+                    var types = Get<CheckedListBoxControl>(form, "checkListAccountTypes");
+                    types.SetItemChecked(types.Items.Cast<object>().ToList().FindIndex(item => item.ToString() == accountType.Name), true);
+                    Click(form, "buttonOk");
+                });
+                Click(View(ManagementResources.OrganizationViewTitle), "buttonOrganizationAdd");
             }
 
-            // The strategy form gets the lists the operation form passes, here only this organization: the
-            // member form selects its first member at once, and an organization without accounts there
-            // makes the list box stand-in throw (AddStrategyMemberForm.cs:100 selects index 0 of an empty list).
+            // The strategy form, with the lists the operation form passes: the organization is offered as a source with its account.
             var strategy = EntityManagementControl.StrategyTemplates.OfType<TransferStrategy>().First().GetCopy();
             using (var form = new AddEditStrategyForm(strategy.TypeName, strategy,
-                       EntityControllerLocator.Instance.GetController<Organization>().GetAllFull().Where(item => item.External == "ORG" + unique),
+                       EntityControllerLocator.Instance.GetController<Organization>().GetAllFull(),
                        EntityControllerLocator.Instance.GetController<AccessorGroup>().GetAllFull(),
                        EntityControllerLocator.Instance.GetController<AccountType>().GetAllFull()))
-            using (OnShown<AddStrategyMemberForm>(members =>
-                {
-                    var list = Find<ListBoxControl>(members).Single(box => box.Name == "listBoxMember");
-                    list.SelectedIndex = IndexOf(list, item => item.ToString() == "Организация " + unique);
-                    Click(members, "buttonOk");
-                }))
+            using (var dialogs = new Dialogs())
             {
+                dialogs.Next<AddStrategyMemberForm>(members =>
+                {
+                    var list = Get<ListBoxControl>(members, "listBoxMember");
+                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(item => item.ToString() == "Организация " + unique);
+                    Click(members, "buttonOk");
+                });
                 form.Show();
                 Click(form, "buttonAddSource");
                 Click(form, "buttonOk");
@@ -386,6 +462,23 @@ namespace Tests
             return (EntityRepository<T>)property.GetValue(controller);
         }
 
+        /// <summary>The tab's view, in a window of its own as the host shows the control, chosen as a click on the tab does.</summary>
+        private EntityView View(string tab)
+        {
+            if (window == null)
+            {
+                window = new Form { ClientSize = new Size(1000, 700) };
+                control.Dock = DockStyle.Fill;
+                window.Controls.Add(control);
+                window.Show();
+            }
+
+            var tabs = Find<TabControl>(control).Single();
+            tabs.SelectedTab = Pages().Single(page => page.Text == tab);
+            Application.DoEvents();
+            return (EntityView)tabs.SelectedTab.Tag;
+        }
+
         private IEnumerable<TabPage> Pages()
         {
             var tabs = Find<TabControl>(control).Single();
@@ -405,36 +498,6 @@ namespace Tests
                 rows.Add((T)gridView.GetRow(handle));
             }
             return rows;
-        }
-
-        /// <summary>Runs the step on the form once the code under test has shown it (modally, so the test's own call waits).</summary>
-        private static IDisposable OnShown<TForm>(Action<TForm> step) where TForm : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(item => item.Visible);
-                if (form != null)
-                {
-                    timer.Stop();
-                    step(form);
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static void Click(Control parent, string button)
-        {
-            var control = Find<SimpleButton>(parent).Single(item => item.Name == button);
-            Assert.True(control.Enabled && control.Visible, button + " can't be clicked");
-            control.PerformClick();
-            Application.DoEvents();
-        }
-
-        private static int IndexOf(ListBox list, Func<object, bool> match)
-        {
-            return list.Items.Cast<object>().ToList().FindIndex(item => match(item));
         }
 
         private static IEnumerable<TControl> Find<TControl>(Control parent) where TControl : Control
