@@ -51,6 +51,19 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>An index outside the items is ignored, as in the list boxes.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                if (value >= -1 && value < Items.Count)
+                {
+                    base.SelectedIndex = value;
+                }
+            }
+        }
+
         private void ApplyProperties()
         {
             ComboBoxStyle style = properties.TextEditStyle == TextEditStyles.Standard
