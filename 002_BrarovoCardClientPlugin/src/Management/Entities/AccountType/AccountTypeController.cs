@@ -1,6 +1,5 @@
 using Brarovo.Card.Client.Plugin.Management.Model;
 using Brarovo.Card.Client.Plugin.Properties;
-using Brarovo.Card.Presentation.DTO;
 
 namespace Brarovo.Card.Client.Plugin.Management.Entities.AccountType
 {
