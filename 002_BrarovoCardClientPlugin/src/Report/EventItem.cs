@@ -30,7 +30,6 @@ namespace Brarovo.Card.Client.Plugin.Report
       get { return type != null ? TypeDescriptor.GetConverter(typeof(EventSeverity)).ConvertToString(type.Severity) : null; }
     }
 
-    // The names come with the report's item; the event itself holds only their ids.
     public string CardName { get { return item.CardName; } }
 
     public string OrganizationName { get { return item.OrganizationName; } }
