@@ -30,7 +30,6 @@ namespace Brarovo.Card.Client.Plugin.Report
       get { return type != null ? TypeDescriptor.GetConverter(typeof(EventSeverity)).ConvertToString(type.Severity) : null; }
     }
 
-    // The report's events carry these names beside the ids Card, Organization and InstanceId.
     public string CardName { get { return item.CardName; } }
 
     public string OrganizationName { get { return item.OrganizationName; } }
