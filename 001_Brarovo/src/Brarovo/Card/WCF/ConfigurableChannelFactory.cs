@@ -3,6 +3,7 @@ namespace Brarovo.Card.WCF
 	using System;
 	using System.Configuration;
 	using System.IO;
+	using System.Linq;
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;
 	using System.ServiceModel.Configuration;
@@ -20,19 +21,8 @@ namespace Brarovo.Card.WCF
 			var configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
 			var serviceModel = ServiceModelSectionGroup.GetSectionGroup(configuration);
 
-			ChannelEndpointElement endpointElement = null;
-			if (serviceModel != null && serviceModel.Client != null)
-			{
-				foreach (ChannelEndpointElement element in serviceModel.Client.Endpoints)
-				{
-					if (element.Name == endpointConfigurationName)
-					{
-						endpointElement = element;
-						break;
-					}
-				}
-			}
-
+			var endpointElement = serviceModel.Client.Endpoints.Cast<ChannelEndpointElement>()
+				.FirstOrDefault(element => element.Name == endpointConfigurationName);
 			if (endpointElement == null)
 			{
 				throw new InvalidOperationException(string.Format(
@@ -61,16 +51,7 @@ namespace Brarovo.Card.WCF
 
 		private static Binding CreateBinding(ServiceModelSectionGroup serviceModel, string bindingName, string bindingConfiguration)
 		{
-			BindingCollectionElement collection = null;
-			foreach (BindingCollectionElement item in serviceModel.Bindings.BindingCollections)
-			{
-				if (item.BindingName == bindingName)
-				{
-					collection = item;
-					break;
-				}
-			}
-
+			var collection = serviceModel.Bindings.BindingCollections.FirstOrDefault(item => item.BindingName == bindingName);
 			if (collection == null)
 			{
 				throw new InvalidOperationException(string.Format("Binding '{0}' is not known.", bindingName));
@@ -79,16 +60,7 @@ namespace Brarovo.Card.WCF
 			var binding = (Binding)Activator.CreateInstance(collection.BindingType);
 			if (!string.IsNullOrEmpty(bindingConfiguration))
 			{
-				IBindingConfigurationElement configurationElement = null;
-				foreach (IBindingConfigurationElement item in collection.ConfiguredBindings)
-				{
-					if (item.Name == bindingConfiguration)
-					{
-						configurationElement = item;
-						break;
-					}
-				}
-
+				var configurationElement = collection.ConfiguredBindings.FirstOrDefault(item => item.Name == bindingConfiguration);
 				if (configurationElement == null)
 				{
 					throw new InvalidOperationException(string.Format(
