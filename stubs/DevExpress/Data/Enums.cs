@@ -4,12 +4,7 @@ namespace DevExpress.Data
     public enum SummaryItemType
     {
         None,
-        Sum,
-        Min,
-        Max,
-        Count,
-        Average,
-        Custom
+        Sum
     }
 
     public enum ColumnSortOrder
@@ -22,11 +17,6 @@ namespace DevExpress.Data
     public enum UnboundColumnType
     {
         Bound,
-        Integer,
-        Decimal,
-        DateTime,
-        String,
-        Boolean,
-        Object
+        Integer
     }
 }

@@ -12,8 +12,7 @@ namespace DevExpress.Utils
     {
         None,
         Numeric,
-        DateTime,
-        Custom
+        DateTime
     }
 
     public enum HorzAlignment
@@ -27,9 +26,7 @@ namespace DevExpress.Utils
     public enum VertAlignment
     {
         Default,
-        Top,
-        Center,
-        Bottom
+        Top
     }
 
     public enum WordWrap

@@ -8,10 +8,7 @@ namespace DevExpress.Utils
     {
         public KeyShortcut(Keys key)
         {
-            Key = key;
         }
-
-        internal Keys Key { get; private set; }
     }
 
     /// <summary>A rich tool tip; only passed through (and read from resources).</summary>

@@ -1,7 +1,6 @@
 // Stand-in for DevExpress WinForms (DevExpress.XtraBars), written from this project's callers; not the real library.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -56,17 +55,6 @@ namespace DevExpress.XtraBars
         {
             List.Add(item);
         }
-
-        internal IEnumerable<BarItem> Items
-        {
-            get
-            {
-                foreach (BarItem item in List)
-                {
-                    yield return item;
-                }
-            }
-        }
     }
 
     /// <summary>Something that holds menu items.</summary>
@@ -111,11 +99,10 @@ namespace DevExpress.XtraBars
         public void ShowPopup(Point point)
         {
             menu.Items.Clear();
-            foreach (var item in ItemLinks.Items)
+            foreach (BarItem item in ItemLinks)
             {
-                var barItem = item;
-                var menuItem = new ToolStripMenuItem(barItem.Caption);
-                menuItem.Click += (sender, e) => barItem.PerformClick();
+                var menuItem = new ToolStripMenuItem(item.Caption);
+                menuItem.Click += (sender, e) => item.PerformClick();
                 menu.Items.Add(menuItem);
             }
             if (menu.Items.Count > 0)

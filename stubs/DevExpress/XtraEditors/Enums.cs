@@ -5,9 +5,7 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation
     {
         Default,
-        MiddleLeft,
-        MiddleCenter,
-        MiddleRight
+        MiddleCenter
     }
 
     public enum NavigatorButtonType

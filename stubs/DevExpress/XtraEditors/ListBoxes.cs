@@ -179,7 +179,7 @@ namespace DevExpress.XtraEditors
                 var handler = ItemCheck;
                 if (handler != null && !reloading)
                 {
-                    handler(this, new Controls.ItemCheckEventArgs(ice.Index, ice.NewValue));
+                    handler(this, new Controls.ItemCheckEventArgs());
                 }
             }
             finally

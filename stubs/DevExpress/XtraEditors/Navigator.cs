@@ -84,13 +84,10 @@ namespace DevExpress.XtraEditors
         public NavigatorCustomButton(int index, int imageIndex, bool enabled, bool visible, string hint, object tag)
             : base(NavigatorButtonType.Custom)
         {
-            Index = index;
             Enabled = enabled;
             Visible = visible;
             Hint = hint;
             Tag = tag;
         }
-
-        internal int Index { get; private set; }
     }
 }

@@ -257,11 +257,6 @@ namespace DevExpress.XtraGrid
     /// <summary>The views registered with a grid.</summary>
     public class ViewRepositoryCollection : CollectionBase
     {
-        public BaseView this[int index]
-        {
-            get { return (BaseView)List[index]; }
-        }
-
         public void AddRange(BaseView[] views)
         {
             foreach (var view in views)

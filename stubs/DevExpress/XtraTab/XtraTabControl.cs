@@ -9,13 +9,10 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        internal TabPageChangedEventArgs(XtraTabPage page)
         {
-            PrevPage = prevPage;
             Page = page;
         }
-
-        internal XtraTabPage PrevPage { get; private set; }
 
         public XtraTabPage Page { get; private set; }
     }
@@ -92,12 +89,11 @@ namespace DevExpress.XtraTab
                 return;
             }
 
-            var prevPage = shownPage;
             shownPage = page;
             var handler = SelectedPageChanged;
             if (handler != null && page != null)
             {
-                handler(this, new TabPageChangedEventArgs(prevPage, page));
+                handler(this, new TabPageChangedEventArgs(page));
             }
         }
 

@@ -24,29 +24,19 @@ namespace DevExpress.XtraEditors.Controls
         Glyph,
         Ellipsis,
         Combo,
-        DropDown,
-        SpinUp,
-        SpinDown,
-        OK,
-        Close,
-        Delete
+        SpinUp
     }
 
     public enum ExceptionMode
     {
         Default,
-        DisplayError,
-        ThrowException,
-        NoAction,
-        Ignore
+        NoAction
     }
 
     public enum BorderStyles
     {
         Default,
-        NoBorder,
-        Simple,
-        Flat
+        NoBorder
     }
 
     public enum EditValueChangedFiringMode

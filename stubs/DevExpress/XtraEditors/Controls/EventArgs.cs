@@ -37,14 +37,5 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>Raised after an item of a checked list changed its check state.</summary>
     public class ItemCheckEventArgs : EventArgs
     {
-        public ItemCheckEventArgs(int index, System.Windows.Forms.CheckState state)
-        {
-            Index = index;
-            State = state;
-        }
-
-        internal int Index { get; private set; }
-
-        internal System.Windows.Forms.CheckState State { get; private set; }
     }
 }

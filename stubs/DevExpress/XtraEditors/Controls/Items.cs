@@ -11,37 +11,30 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButton
     {
         public EditorButton()
-            : this(ButtonPredefines.Ellipsis)
         {
+            Enabled = true;
+            Visible = true;
         }
 
         public EditorButton(ButtonPredefines kind)
+            : this()
         {
-            Kind = kind;
-            Enabled = true;
-            Visible = true;
         }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
             object tag, SuperToolTip superTip, bool enableImageTransparency)
         {
-            Kind = kind;
             Caption = caption;
             Enabled = enabled;
             Visible = visible;
-            Tag = tag;
         }
-
-        internal ButtonPredefines Kind { get; private set; }
 
         internal string Caption { get; private set; }
 
         internal bool Enabled { get; private set; }
 
         internal bool Visible { get; private set; }
-
-        internal object Tag { get; private set; }
     }
 
     /// <summary>A list item carrying a value and a check state.</summary>

@@ -7,9 +7,7 @@ namespace DevExpress.XtraEditors.Mask
     {
         None,
         Numeric,
-        DateTime,
-        RegEx,
-        Simple
+        RegEx
     }
 
     /// <summary>Input mask of a text editor. A RegEx mask is checked by MaskBox.IsMatch.</summary>

@@ -221,11 +221,6 @@ namespace DevExpress.XtraGrid.Columns
             this.view = view;
         }
 
-        public GridColumn this[int index]
-        {
-            get { return (GridColumn)List[index]; }
-        }
-
         public void AddRange(GridColumn[] columns)
         {
             foreach (var column in columns)
@@ -243,11 +238,6 @@ namespace DevExpress.XtraGrid.Columns
             {
                 List.Remove(column);
             }
-        }
-
-        internal int IndexOf(GridColumn column)
-        {
-            return List.IndexOf(column);
         }
 
         protected override void OnInsertComplete(int index, object value)
@@ -306,8 +296,7 @@ namespace DevExpress.XtraGrid.Columns
     public enum FixedStyle
     {
         None,
-        Left,
-        Right
+        Left
     }
 
     /// <summary>

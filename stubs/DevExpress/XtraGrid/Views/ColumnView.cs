@@ -779,11 +779,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     foreach (GridSummaryItem item in column.Summary)
                     {
-                        var total = ComputeSummary(column, item.SummaryType);
-                        if (item.SummaryType != SummaryItemType.None)
+                        if (item.SummaryType == SummaryItemType.Sum)
                         {
                             parts.Add(GetHeaderText(column).Replace(Environment.NewLine, " ") + ": "
-                                      + (total == null ? string.Empty : column.DisplayFormat.Format(total)));
+                                      + column.DisplayFormat.Format(ComputeSum(column)));
                         }
                     }
                 }
@@ -793,38 +792,12 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.FooterLabel.Visible = parts.Count > 0;
         }
 
-        private object ComputeSummary(GridColumn column, SummaryItemType type)
+        /// <summary>The sum of the column's numeric values in the shown rows (the only total the project uses).</summary>
+        private decimal ComputeSum(GridColumn column)
         {
-            if (type == SummaryItemType.Count)
-            {
-                return rows.Count;
-            }
-
-            var values = rows.Select(index => GetCellValue(column, index)).Where(value => value != null).ToList();
-            if (type == SummaryItemType.Min || type == SummaryItemType.Max)
-            {
-                if (values.Count == 0)
-                {
-                    return null;
-                }
-
-                var comparer = new ValueComparer(type == SummaryItemType.Max);
-                return values.OrderBy(value => value, comparer).First();
-            }
-
-            var numbers = values.Where(value => value is IConvertible && !(value is string) && !(value is DateTime) && !(value is bool))
-                                .Select(value => Convert.ToDecimal(value, CultureInfo.InvariantCulture)).ToList();
-            if (type == SummaryItemType.Sum)
-            {
-                return numbers.Sum();
-            }
-
-            if (type == SummaryItemType.Average)
-            {
-                return numbers.Count > 0 ? (object)numbers.Average() : null;
-            }
-
-            return null;
+            return rows.Select(index => GetCellValue(column, index))
+                       .Where(value => value is IConvertible && !(value is string) && !(value is DateTime) && !(value is bool))
+                       .Sum(value => Convert.ToDecimal(value, CultureInfo.InvariantCulture));
         }
 
         /// <summary>Orders cell values: nulls first, comparable values by themselves, others by their text.</summary>

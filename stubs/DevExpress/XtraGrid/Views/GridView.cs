@@ -174,7 +174,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GroupFooterShowMode
     {
         Hidden,
-        VisibleIfExpanded,
         VisibleAlways
     }
 
