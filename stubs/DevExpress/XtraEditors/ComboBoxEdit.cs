@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors
 
         public ComboBoxEdit()
         {
-            properties.ItemsChanged += (sender, e) => MirrorItems();
+            properties.Items.Changed += (sender, e) => MirrorItems();
             properties.PropertiesChanged += (sender, e) => ApplyProperties();
         }
 

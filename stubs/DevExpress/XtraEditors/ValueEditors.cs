@@ -44,7 +44,7 @@ namespace DevExpress.XtraEditors
             applying = true;
             try
             {
-                ApplyLimits();
+                ApplyProperties(this, properties);
             }
             finally
             {
@@ -52,15 +52,14 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        private void ApplyLimits()
+        /// <summary>Gives a spin box the limits, step and decimal places of spin settings (also used by property grid rows).</summary>
+        internal static void ApplyProperties(NumericUpDown spin, RepositoryItemSpinEdit properties)
         {
             bool unlimited = properties.MinValue == 0m && properties.MaxValue == 0m;
-            decimal minimum = unlimited ? -NoLimit : properties.MinValue;
-            decimal maximum = unlimited || properties.MaxValue < properties.MinValue ? NoLimit : properties.MaxValue;
-            Minimum = minimum;
-            Maximum = maximum;
-            Increment = properties.Increment;
-            DecimalPlaces = properties.IsFloatValue ? GetDecimalPlaces(properties) : 0;
+            spin.Minimum = unlimited ? -NoLimit : properties.MinValue;
+            spin.Maximum = unlimited || properties.MaxValue < properties.MinValue ? NoLimit : properties.MaxValue;
+            spin.Increment = properties.Increment;
+            spin.DecimalPlaces = properties.IsFloatValue ? GetDecimalPlaces(properties) : 0;
         }
 
         /// <summary>
@@ -74,7 +73,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Decimal places of a float spin, read from its formats ("n2", "f0"...), 2 otherwise.</summary>
-        internal static int GetDecimalPlaces(RepositoryItemTextEdit properties)
+        private static int GetDecimalPlaces(RepositoryItemTextEdit properties)
         {
             foreach (var format in new[] { properties.DisplayFormat.FormatString, properties.EditFormat.FormatString, properties.Mask.EditMask })
             {

@@ -98,21 +98,8 @@ namespace DevExpress.XtraVerticalGrid
             var spinProperties = edit as RepositoryItemSpinEdit;
             if (spinProperties != null)
             {
-                var spin = new NumericUpDown
-                {
-                    Increment = spinProperties.Increment,
-                    DecimalPlaces = spinProperties.IsFloatValue ? SpinEdit.GetDecimalPlaces(spinProperties) : 0
-                };
-                if (spinProperties.MinValue != 0m || spinProperties.MaxValue != 0m)
-                {
-                    spin.Minimum = spinProperties.MinValue;
-                    spin.Maximum = Math.Max(spinProperties.MinValue, spinProperties.MaxValue);
-                }
-                else
-                {
-                    spin.Minimum = -100000000000000000000m;
-                    spin.Maximum = 100000000000000000000m;
-                }
+                var spin = new NumericUpDown();
+                SpinEdit.ApplyProperties(spin, spinProperties);
                 spin.ValueChanged += (sender, e) => WriteValue(row, spin.Value);
                 spin.Tag = row;
                 return spin;
@@ -149,7 +136,7 @@ namespace DevExpress.XtraVerticalGrid
                         WriteValue(row, combo.SelectedItem);
                     }
                 };
-                comboProperties.ItemsChanged += (sender, e) => FillCombo(combo, comboProperties, row);
+                comboProperties.Items.Changed += (sender, e) => FillCombo(combo, comboProperties, row);
                 combo.Tag = row;
                 FillCombo(combo, comboProperties, row);
                 return combo;

@@ -69,26 +69,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
 
-        public RepositoryItemComboBox()
-        {
-            items.Changed += OnItemsChanged;
-        }
-
         public ComboBoxItemCollection Items
         {
             get { return items; }
-        }
-
-        /// <summary>Raised when Items change (the combo box mirrors them into its list).</summary>
-        internal event EventHandler ItemsChanged;
-
-        private void OnItemsChanged(object sender, EventArgs e)
-        {
-            var handler = ItemsChanged;
-            if (handler != null)
-            {
-                handler(this, EventArgs.Empty);
-            }
         }
     }
 
