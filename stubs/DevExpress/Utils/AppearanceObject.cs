@@ -9,7 +9,7 @@ namespace DevExpress.Utils
     {
         private Font font;
         private readonly AppearanceOptions options = new AppearanceOptions();
-        private TextOptions textOptions = new TextOptions();
+        private readonly TextOptions textOptions = new TextOptions();
 
         public Color BackColor { get; set; }
 
@@ -30,7 +30,6 @@ namespace DevExpress.Utils
         public TextOptions TextOptions
         {
             get { return textOptions; }
-            set { textOptions = value ?? new TextOptions(); }
         }
     }
 

@@ -236,7 +236,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Items of a CheckedListBoxControl; plain values are wrapped in CheckedListBoxItem.</summary>
+    /// <summary>Items of a CheckedListBoxControl, each a CheckedListBoxItem.</summary>
     public class CheckedListBoxItemCollection : IEnumerable
     {
         private readonly CheckedListBoxControl owner;
@@ -246,9 +246,9 @@ namespace DevExpress.XtraEditors
             this.owner = owner;
         }
 
-        public int Add(object value)
+        public int Add(CheckedListBoxItem item)
         {
-            return owner.AddItem(value as CheckedListBoxItem ?? new CheckedListBoxItem(value, CheckState.Unchecked));
+            return owner.AddItem(item);
         }
 
         public int Add(object value, bool isChecked)

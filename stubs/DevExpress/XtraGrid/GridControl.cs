@@ -179,7 +179,6 @@ namespace DevExpress.XtraGrid
                     continue;
                 }
 
-                var navigatorButton = button;
                 var control = new Button
                     {
                         AutoSize = true,
@@ -189,9 +188,9 @@ namespace DevExpress.XtraGrid
                     };
                 control.Click += (sender, e) =>
                     {
-                        if (navigatorButton.Enabled)
+                        if (button.Enabled)
                         {
-                            embeddedNavigator.OnButtonClick(navigatorButton);
+                            embeddedNavigator.OnButtonClick(button);
                         }
                     };
                 navigatorPanel.Controls.Add(control);
