@@ -179,7 +179,6 @@ namespace DevExpress.XtraGrid
                     continue;
                 }
 
-                var navigatorButton = button;
                 var control = new Button
                     {
                         AutoSize = true,
@@ -189,9 +188,9 @@ namespace DevExpress.XtraGrid
                     };
                 control.Click += (sender, e) =>
                     {
-                        if (navigatorButton.Enabled)
+                        if (button.Enabled)
                         {
-                            embeddedNavigator.OnButtonClick(navigatorButton);
+                            embeddedNavigator.OnButtonClick(button);
                         }
                     };
                 navigatorPanel.Controls.Add(control);
@@ -257,11 +256,6 @@ namespace DevExpress.XtraGrid
     /// <summary>The views registered with a grid.</summary>
     public class ViewRepositoryCollection : CollectionBase
     {
-        public BaseView this[int index]
-        {
-            get { return (BaseView)List[index]; }
-        }
-
         public void AddRange(BaseView[] views)
         {
             foreach (var view in views)
