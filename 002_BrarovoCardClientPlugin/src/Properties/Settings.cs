@@ -6,10 +6,14 @@ namespace Brarovo.Card.Client.Plugin.Properties {
     internal sealed partial class Settings {
         
         public Settings() {
-            // Mono writes user settings that were never assigned as empty values on Save().
-            // Assigning each value to itself makes it serialize as it is.
-            this.SettingsSaving += (sender, e) => {
-                foreach (SettingsPropertyValue value in this.PropertyValues) {
+            KeepUnassignedValues(this);
+        }
+        
+        // Mono writes user settings that were never assigned as empty values on Save().
+        // Assigning each value to itself makes it serialize as it is.
+        internal static void KeepUnassignedValues(ApplicationSettingsBase settings) {
+            settings.SettingsSaving += (sender, e) => {
+                foreach (SettingsPropertyValue value in settings.PropertyValues) {
                     if (!value.IsDirty) {
                         value.PropertyValue = value.PropertyValue;
                     }
