@@ -128,6 +128,17 @@ namespace CardServer
             return string.IsNullOrEmpty(external) ? null : Pick(store.Organizations.Where(org => org.External == external));
         }
 
+        private static T Require<T>(IEnumerable<T> items, Guid id, string kind) where T : Entity
+        {
+            var item = ById(items, id);
+            if (item == null)
+            {
+                throw Fault("{0}: объект с идентификатором {1} не найден.", kind, id);
+            }
+
+            return item;
+        }
+
         private CardAccessor RequireCard(string identifier)
         {
             var card = CardByIdentifier(identifier);
@@ -164,13 +175,7 @@ namespace CardServer
         {
             lock (sync)
             {
-                var item = ById(items, id);
-                if (item == null)
-                {
-                    throw Fault("{0}: объект с идентификатором {1} не найден.", kind, id);
-                }
-
-                return Store.Clone(item);
+                return Store.Clone(Require(items, id, kind));
             }
         }
 
@@ -232,12 +237,7 @@ namespace CardServer
         {
             lock (sync)
             {
-                var item = ById(items, id);
-                if (item == null)
-                {
-                    throw Fault("{0}: объект с идентификатором {1} не найден.", kind, id);
-                }
-
+                var item = Require(items, id, kind);
                 item.IsDeleted = true;
                 Record(EntityDeleted, string.Format("{0} «{1}»", kind, item),
                     item is Accessor ? id : (Guid?)null, item is Organization ? id : (Guid?)null);

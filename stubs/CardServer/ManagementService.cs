@@ -13,9 +13,8 @@ namespace CardServer
 
     public partial class CardService
     {
-        // ---- shared by the three contracts: full lists. The plug-in offers most of them for choosing
-        // without filtering, so deleted items are left out; the plug-in calls neither GetAccessors nor
-        // GetScheduledTasks, which keep deleted items for callers that filter them ----
+        // ---- shared by the three contracts: full lists. The plug-in offers them for choosing without
+        // filtering, so deleted items are left out; GetAccessors, which only the tests call, keeps them ----
 
         public Organization[] GetOrganizations() { return List(store.Organizations, false); }
 
@@ -29,7 +28,7 @@ namespace CardServer
 
         public CounterType[] GetCounterTypes() { return List(store.CounterTypes, false); }
 
-        public ScheduledTask[] GetScheduledTasks() { return List(store.ScheduledTasks, true); }
+        public ScheduledTask[] GetScheduledTasks() { throw new NotImplementedException(); }
 
         // ---- account types (their tab shows this list as it comes, so deleted ones are left out) ----
 

@@ -59,14 +59,7 @@ namespace CardServer
             return Execute(id, sourceDTO, destinationDTO, operation, value);
         }
 
-        public ServiceResponse ExecuteById(Guid id, string accessor, string organization, string operation, decimal value)
-        {
-            lock (sync)
-            {
-                var source = string.IsNullOrEmpty(organization) ? null : RequireOrganization(organization);
-                return Store.Clone(Process(id, source, RequireCard(accessor), operation, value).Response);
-            }
-        }
+        public ServiceResponse ExecuteById(Guid id, string accessor, string organization, string operation, decimal value) { throw new NotImplementedException(); }
 
         /// <summary>The stored participant a caller's copy stands for: by Id, else by its track, number or code.</summary>
         private Processable Resolve(Processable participant)
@@ -115,13 +108,7 @@ namespace CardServer
             }
         }
 
-        public bool AbortByValue(string accessorExternalId, decimal value)
-        {
-            lock (sync)
-            {
-                return Abort(RequestsOf(RequireCard(accessorExternalId), false).FirstOrDefault(item => item.Value == value));
-            }
-        }
+        public bool AbortByValue(string accessorExternalId, decimal value) { throw new NotImplementedException(); }
 
         public bool AbortLastOperation(string accessorExternalId)
         {
@@ -191,9 +178,7 @@ namespace CardServer
                 {
                     var limit = card == null
                         ? null
-                        : (card.Counters ?? new AccountableCounter[0]).FirstOrDefault(counter => !counter.IsDeleted && counter.Filters != null
-                            && counter.LimitsValidator != null && counter.LimitsValidator.Maximum.HasValue
-                            && counter.Filters.Any(filter => string.Equals(filter, service.Id.ToString(), StringComparison.OrdinalIgnoreCase)));
+                        : UseCounters(card.Counters, service).FirstOrDefault(counter => counter.LimitsValidator != null && counter.LimitsValidator.Maximum.HasValue);
                     return new AuthorizedService
                     {
                         External = service.External,

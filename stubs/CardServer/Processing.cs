@@ -431,14 +431,20 @@ namespace CardServer
         /// <summary>Counters of the participant that name this operation count one more use of it.</summary>
         private void CountUse(Processable participant, Service service, RequestRecord record)
         {
-            var id = service.Id.ToString();
             var counters = participant is Accessor ? ((Accessor)participant).Counters : ((Organization)participant).Counters;
-            foreach (var counter in (counters ?? new AccountableCounter[0]).Where(item => !item.IsDeleted && item.Filters != null
-                && item.Filters.Any(filter => string.Equals(filter, id, StringComparison.OrdinalIgnoreCase))))
+            foreach (var counter in UseCounters(counters, service))
             {
                 CheckLimits(participant, counter.Code, counter, counter.Value + 1, 1, service);
                 Shift(participant, counter, 1, record);
             }
+        }
+
+        /// <summary>The live counters whose filters name the operation (by its id): they count its uses.</summary>
+        private static IEnumerable<AccountableCounter> UseCounters(AccountableCounter[] counters, Service service)
+        {
+            var id = service.Id.ToString();
+            return (counters ?? new AccountableCounter[0]).Where(item => !item.IsDeleted && item.Filters != null
+                && item.Filters.Any(filter => string.Equals(filter, id, StringComparison.OrdinalIgnoreCase)));
         }
 
         /// <summary>All counters of a card or organization: its own and those of its accounts.</summary>
@@ -450,12 +456,18 @@ namespace CardServer
                 .Where(counter => !counter.IsDeleted);
         }
 
+        /// <summary>The stored card or organization that the change belongs to.</summary>
+        private Processable OwnerOf(Change change)
+        {
+            return (Processable)ById(store.Cards, change.OwnerId) ?? ById(store.Organizations, change.OwnerId);
+        }
+
         /// <summary>Undoes every change of the request, last first.</summary>
         private void Undo(RequestRecord record)
         {
             foreach (var change in Enumerable.Reverse(record.Changes))
             {
-                var owner = (Processable)ById(store.Cards, change.OwnerId) ?? ById(store.Organizations, change.OwnerId);
+                var owner = OwnerOf(change);
                 if (owner == null)
                 {
                     continue;
@@ -559,7 +571,7 @@ namespace CardServer
 
             foreach (var change in record.Changes)
             {
-                var owner = (Processable)ById(store.Cards, change.OwnerId) ?? ById(store.Organizations, change.OwnerId);
+                var owner = OwnerOf(change);
                 if (change.Before != null)
                 {
                     blocks.Add(new ServiceResponseBlock

@@ -18,8 +18,7 @@ namespace CardServer
         {
             lock (sync)
             {
-                return store.Requests.Where(item => item.Status == ServiceRequestStatus.Normal && item.Time >= from && item.Time <= to).OrderByDescending(item => item.Time)
-                    .Select(item => item.ToDto()).ToArray();
+                return RequestsIn(from, to, null).OrderByDescending(item => item.Time).Select(item => item.ToDto()).ToArray();
             }
         }
 
@@ -235,10 +234,7 @@ namespace CardServer
         {
             lock (sync)
             {
-                var services = report.Services ?? new Guid[0];
-                var requests = store.Requests.Where(item => item.Status == ServiceRequestStatus.Normal
-                    && item.Time >= report.DateFrom && item.Time <= report.DateTo
-                    && (services.Length == 0 || services.Contains(item.ServiceId))).ToList();
+                var requests = RequestsIn(report.DateFrom, report.DateTo, report.Services);
                 var items = new List<CardUsageCountsReportItem>();
                 foreach (var group in GroupsOf(report.AccessorGroups))
                 {
