@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -694,10 +693,8 @@ namespace Tests
         /// <summary>A control in a window of its own, as the host shows it.</summary>
         private T Hosted<T>(T control) where T : Control
         {
-            var window = new Form { ClientSize = new Size(1000, 700) };
-            control.Dock = DockStyle.Fill;
-            window.Controls.Add(control);
-            Shown(window);
+            GuardMessageBoxes();
+            forms.Add(Window(control));
             return control;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,7 +20,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 using Xunit;
 using static Tests.WinFormsSupport;
 
@@ -397,7 +395,7 @@ namespace Tests
 
             using (var form = new AddEditCardAccessorForm(ManagementResources.AccessorAddFormCaption, new CardAccessor(), adapter))
             {
-                var groups = Find<ComboBoxEdit>(form).Single(combo => combo.Name == "comboAccessorGroup").Properties.Items.Cast<AccessorGroup>().ToList();
+                var groups = Get<ComboBoxEdit>(form, "comboAccessorGroup").Properties.Items.Cast<AccessorGroup>().ToList();
                 Assert.Contains(groups, group => group.Id == kept.Id);
                 Assert.DoesNotContain(groups, group => group.Name == deleted.Name);
             }
@@ -467,10 +465,7 @@ namespace Tests
         {
             if (window == null)
             {
-                window = new Form { ClientSize = new Size(1000, 700) };
-                control.Dock = DockStyle.Fill;
-                window.Controls.Add(control);
-                window.Show();
+                window = Window(control);
             }
 
             var tabs = Find<TabControl>(control).Single();
@@ -491,13 +486,7 @@ namespace Tests
             var view = (EntityView)Pages().Single(page => page.Text == tab).Tag;
             view.Activate();
 
-            var gridView = (ColumnView)Find<GridControl>(view).Single().MainView;
-            var rows = new List<T>();
-            for (var handle = 0; gridView.GetRow(handle) != null; handle++)
-            {
-                rows.Add((T)gridView.GetRow(handle));
-            }
-            return rows;
+            return RowsOf<T>(Find<GridControl>(view).Single());
         }
 
         private static IEnumerable<TControl> Find<TControl>(Control parent) where TControl : Control

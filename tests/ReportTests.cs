@@ -10,9 +10,9 @@ using Brarovo.Card.Client.Plugin.Report;
 using Brarovo.Card.Presentation.DTO;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using Xunit;
+using static Tests.WinFormsSupport;
 
 namespace Tests
 {
@@ -185,7 +185,7 @@ namespace Tests
         public void CardUsageReportListsTheOperationsOfTheCard()
         {
             var rows = Refresh<CardUsageReportItem>(data.Plugin.GetCardUsageReportControl(), control =>
-                Find<TextBox>(control, "textCardNumber").Text = data.Card1.Number);
+                Get<TextBox>(control, "textCardNumber").Text = data.Card1.Number);
 
             Assert.Equal(
                 new[] { data.TopUp.Name + ":100", data.TopUp.Name + ":50", data.Pass.Name + ":0" },
@@ -313,18 +313,18 @@ namespace Tests
             var secondPage = new List<EventItem>();
             var firstPage = Refresh<EventItem>(data.Plugin.GetEventLogReport(), control =>
             {
-                Find<DevExpress.XtraEditors.SpinEdit>(control, "spinPageSize").Value = 4;
-                var types = Find<CheckedListBox>(control, "checkedListEventTypes");
+                Get<DevExpress.XtraEditors.SpinEdit>(control, "spinPageSize").Value = 4;
+                var types = Get<CheckedListBox>(control, "checkedListEventTypes");
                 types.SetItemChecked(types.Items.Cast<EventType>().ToList().FindIndex(type => type.Code == "OPERATION_EXECUTED"), true);
             }, control =>
             {
                 // The navigator's "forward" button (its custom button with the step 1) loads the next page.
-                var grid = Find<GridControl>(control, "gridCtrlEvents");
+                var grid = Get<GridControl>(control, "gridCtrlEvents");
                 grid.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(button => button.Tag == grid.EmbeddedNavigator.CustomButtons[1]).PerformClick();
                 Application.DoEvents();
-                secondPage.AddRange(Rows<EventItem>(control, "gridCtrlEvents"));
+                secondPage.AddRange(RowsOf<EventItem>(grid));
                 Assert.True(grid.EmbeddedNavigator.CustomButtons[0].Enabled);
-                Find<DevExpress.XtraEditors.SpinEdit>(control, "spinPageSize").Value = 100;
+                Get<DevExpress.XtraEditors.SpinEdit>(control, "spinPageSize").Value = 100;
             }, grid: "gridCtrlEvents");
 
             // Newest first: card 2's two passes and top-up, card 1's pass; then card 1's top-ups at Y and X.
@@ -376,7 +376,7 @@ namespace Tests
                 Check(control, "checkedListAccessorGroups", data.GroupA, data.GroupB), control =>
             {
                 // The hourly columns: "came" and "present" per hour, as the grid shows them.
-                var cells = Find<GridControl>(control, "gridCtrlMain").Controls.OfType<DataGridView>().Single();
+                var cells = Cells(Get<GridControl>(control, "gridCtrlMain"));
                 foreach (var column in cells.Columns.Cast<DataGridViewColumn>().Where(column => column.Tag is GridColumn))
                 {
                     var name = ((GridColumn)column.Tag).Name;
@@ -406,7 +406,7 @@ namespace Tests
             using (var container = data.Plugin.ReportControl)
 #pragma warning restore 612
             {
-                var pages = ((TabControl)Find<XtraTabControl>(container, "tabReports")).TabPages.Cast<TabPage>().ToList();
+                var pages = ((TabControl)Get<XtraTabControl>(container, "tabReports")).TabPages.Cast<TabPage>().ToList();
                 var reports = pages.Select(page => page.Controls.OfType<Brarovo.Card.Client.Plugin.Report.ReportControl>().Single()).ToList();
 
                 Assert.Equal(14, pages.Count);
@@ -431,17 +431,12 @@ namespace Tests
             string button = "buttonRefreshData", string grid = "gridCtrlMain")
         {
             using (new MessageBoxGuard())
-            using (var form = new Form { Width = 1000, Height = 700 })
+            using (var form = Window(control))
             {
-                control.Dock = DockStyle.Fill;
-                form.Controls.Add(control);
-                form.Show();
-                Application.DoEvents();
                 setFilters(control);
-                Find<Button>(control, button).PerformClick();
-                Application.DoEvents();
+                Click(control, button);
 
-                var rows = Rows<T>(control, grid);
+                var rows = RowsOf<T>(Get<GridControl>(control, grid));
                 if (then != null)
                 {
                     then(control);
@@ -452,27 +447,10 @@ namespace Tests
             }
         }
 
-        private static List<T> Rows<T>(Control control, string grid)
-        {
-            var view = (ColumnView)Find<GridControl>(control, grid).MainView;
-            var rows = new List<T>();
-            for (var handle = 0; view.GetRow(handle) != null; handle++)
-            {
-                rows.Add((T)view.GetRow(handle));
-            }
-
-            return rows;
-        }
-
-        private static T Find<T>(Control control, string name) where T : Control
-        {
-            return (T)control.Controls.Find(name, true).Single();
-        }
-
         /// <summary>Checks the list's items that stand for the given entities (by Id).</summary>
         private static void Check(Control control, string listName, params Entity[] entities)
         {
-            var list = Find<CheckedListBox>(control, listName);
+            var list = Get<CheckedListBox>(control, listName);
             var ids = entities.Select(entity => entity.Id).ToList();
             for (var index = 0; index < list.Items.Count; index++)
             {

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using Xunit;
 
 namespace Tests
@@ -54,6 +57,30 @@ namespace Tests
             Assert.True(control.Enabled && control.Visible, box + " can't be clicked");
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        /// <summary>The control in a window of its own, shown, as the host shows it.</summary>
+        public static Form Window(Control control)
+        {
+            var window = new Form { ClientSize = new Size(1000, 700) };
+            control.Dock = DockStyle.Fill;
+            window.Controls.Add(control);
+            window.Show();
+            Application.DoEvents();
+            return window;
+        }
+
+        /// <summary>The rows the grid's view shows, in its order.</summary>
+        public static List<T> RowsOf<T>(GridControl grid)
+        {
+            var view = (ColumnView)grid.MainView;
+            var rows = new List<T>();
+            for (var handle = 0; view.GetRow(handle) != null; handle++)
+            {
+                rows.Add((T)view.GetRow(handle));
+            }
+
+            return rows;
         }
 
         /// <summary>The grid's cells: the DataGridView inside the grid control.</summary>
