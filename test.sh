@@ -19,15 +19,13 @@ stop_server() {
   kill -9 "$SERVER_PID" 2>/dev/null; wait "$SERVER_PID" 2>/dev/null; SERVER_PID=
 }
 trap stop_server EXIT
-if [ -f "$SERVER" ]; then
-  mono "$SERVER" >"$OUT/server.log" 2>&1 & SERVER_PID=$!
-  for _ in $(seq 1 150); do
-    grep -q '^READY' "$OUT/server.log" && break
-    kill -0 "$SERVER_PID" 2>/dev/null || break
-    sleep 0.2
-  done
-  grep -q '^READY' "$OUT/server.log" || { echo "card server did not start:"; cat "$OUT/server.log"; exit 1; }
-fi
+mono "$SERVER" >"$OUT/server.log" 2>&1 & SERVER_PID=$!
+for _ in $(seq 1 150); do
+  grep -q '^READY' "$OUT/server.log" && break
+  kill -0 "$SERVER_PID" 2>/dev/null || break
+  sleep 0.2
+done
+grep -q '^READY' "$OUT/server.log" || { echo "card server did not start:"; cat "$OUT/server.log"; exit 1; }
 
 PKGS=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
 XUNIT="${PKGS%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
