@@ -102,17 +102,17 @@ namespace CardServer
 
         // ---- cards ----
 
-        public void AddAccessor(Accessor accessorDTO) { Save(store.Cards, Store.ToCard(accessorDTO), "Карта", true, CheckCard); }
+        public void AddAccessor(Accessor accessorDTO) { Save(store.Cards, (CardAccessor)accessorDTO, "Карта", true, CheckCard); }
 
         public void AddAccessors(Accessor[] accessorDTOs)
         {
             lock (sync)
             {
-                AddCards((accessorDTOs ?? new Accessor[0]).Select(Store.ToCard).ToList(), "Добавлены карты");
+                AddCards((accessorDTOs ?? new Accessor[0]).Cast<CardAccessor>().ToList(), "Добавлены карты");
             }
         }
 
-        public void UpdateAccessor(Accessor accessorDTO) { Save(store.Cards, Store.ToCard(accessorDTO), "Карта", false, CheckCard); }
+        public void UpdateAccessor(Accessor accessorDTO) { Save(store.Cards, (CardAccessor)accessorDTO, "Карта", false, CheckCard); }
 
         public void RemoveAccessor(Guid id) { Remove(store.Cards, id, "Карта"); }
 

@@ -268,9 +268,8 @@ namespace CardServer
                 var cards = new HashSet<Guid>(GroupsOf(report.AccessorGroups).SelectMany(group => CardsOf(group, report.IncludeDeletedCards)).Select(card => card.Id));
                 var came = Pick(store.Services.Where(item => item.External == report.CameServiceExternalId));
                 var left = Pick(store.Services.Where(item => item.External == report.LeftServiceExternalId));
-                var visits = store.Requests
-                    .Where(item => item.Status == ServiceRequestStatus.Normal && item.Time >= report.DateFrom && item.Time <= report.DateTo
-                        && ((came != null && item.ServiceId == came.Id) || (left != null && item.ServiceId == left.Id)))
+                var visits = RequestsIn(report.DateFrom, report.DateTo, null)
+                    .Where(item => (came != null && item.ServiceId == came.Id) || (left != null && item.ServiceId == left.Id))
                     .Select(item => new { item.Time, Card = item.Participants.FirstOrDefault(cards.Contains), Came = came != null && item.ServiceId == came.Id })
                     .Where(item => item.Card != Guid.Empty)
                     .OrderBy(item => item.Time)

@@ -66,28 +66,6 @@ namespace CardServer
             return items.Select(Clone).ToArray();
         }
 
-        /// <summary>A card of any accessor: the fields of a plain Accessor copied into a CardAccessor.</summary>
-        public static CardAccessor ToCard(Accessor accessor)
-        {
-            var copy = Clone(accessor);
-            var card = copy as CardAccessor;
-            if (card != null || copy == null)
-            {
-                return card;
-            }
-
-            card = new CardAccessor();
-            foreach (var property in typeof(Accessor).GetProperties())
-            {
-                if (property.CanWrite && property.IsDefined(typeof(DataMemberAttribute), true))
-                {
-                    property.SetValue(card, property.GetValue(copy, null), null);
-                }
-            }
-
-            return card;
-        }
-
         /// <summary>New parts arrive with an empty Id (the client's Copy methods clear it); they get one here.</summary>
         public static void AssignIds(Entity entity)
         {
