@@ -59,7 +59,14 @@ namespace CardServer
             return Execute(id, sourceDTO, destinationDTO, operation, value);
         }
 
-        public ServiceResponse ExecuteById(Guid id, string accessor, string organization, string operation, decimal value) { throw new NotImplementedException(); }
+        public ServiceResponse ExecuteById(Guid id, string accessor, string organization, string operation, decimal value)
+        {
+            lock (sync)
+            {
+                var source = string.IsNullOrEmpty(organization) ? null : RequireOrganization(organization);
+                return Store.Clone(Process(id, source, RequireCard(accessor), operation, value).Response);
+            }
+        }
 
         /// <summary>The stored participant a caller's copy stands for: by Id, else by its track, number or code.</summary>
         private Processable Resolve(Processable participant)
@@ -108,7 +115,13 @@ namespace CardServer
             }
         }
 
-        public bool AbortByValue(string accessorExternalId, decimal value) { throw new NotImplementedException(); }
+        public bool AbortByValue(string accessorExternalId, decimal value)
+        {
+            lock (sync)
+            {
+                return Abort(RequestsOf(RequireCard(accessorExternalId), false).FirstOrDefault(item => item.Value == value));
+            }
+        }
 
         public bool AbortLastOperation(string accessorExternalId)
         {
