@@ -714,34 +714,6 @@ namespace Tests
             messageBoxGuard.Start();
         }
 
-        /// <summary>
-        /// Answers the next file dialog with the path, through the fields of Mono's own WinForms
-        /// FileDialog (the runtime's dialog: there is no person to pick the file).
-        /// </summary>
-        private static IDisposable AnswerFileDialog(string path)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (var window in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var owner = window.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
-                    var dialog = owner != null ? owner.GetValue(window) as FileDialog : null;
-                    if (dialog == null)
-                    {
-                        continue;
-                    }
-
-                    timer.Stop();
-                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                    Get<Button>(dialog, "openSaveButton").PerformClick();
-                    return;
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>A text of the plug-in's resources (its resource classes are internal).</summary>
         private static string Text(string resources, string name)
         {

@@ -377,6 +377,17 @@ namespace Tests
                 Assert.Contains(rows, row => row.Name == "Иванов " + unique && row.LegalPosition == LegalPosition.Individual);
                 Assert.Contains(rows, row => row.Name == "ООО Ромашка " + unique && row.LegalPosition == LegalPosition.Legal);
                 Assert.Contains(string.Format(ManagementResources.ClientImportEventComment, Path.GetFileName(file)), adapter.Created);
+
+                // A header without the client's columns: ImportManager shows its error and reopens its
+                // dialog, which the user cancels; nothing is reported as imported.
+                File.WriteAllText(file, "Name;Position" + Environment.NewLine + "Петров " + unique + ";1" + Environment.NewLine);
+                using (AnswerFileDialog(null))
+                {
+                    Assert.Null(controller.ImportEntities(new FileInfo(file)));
+                }
+
+                Assert.Single(adapter.Created, text => text == string.Format(ManagementResources.ClientImportEventComment, Path.GetFileName(file)));
+                Assert.DoesNotContain(Rows<Brarovo.Card.Presentation.DTO.Client>(ManagementResources.ClientViewTitle), row => row.Name == "Петров " + unique);
             }
             finally
             {

@@ -89,6 +89,34 @@ namespace Tests
             return grid as DataGridView ?? grid.Controls.Cast<Control>().Select(Cells).FirstOrDefault(item => item != null);
         }
 
+        /// <summary>
+        /// Answers the next file dialog with the path, or cancels it for null, through the fields of Mono's
+        /// own WinForms FileDialog (the runtime's dialog: there is no person to pick the file).
+        /// </summary>
+        public static IDisposable AnswerFileDialog(string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (var window in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var owner = window.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    var dialog = owner != null ? owner.GetValue(window) as FileDialog : null;
+                    if (dialog == null)
+                    {
+                        continue;
+                    }
+
+                    timer.Stop();
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Get<Button>(dialog, path == null ? "cancelButton" : "openSaveButton").PerformClick();
+                    return;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         /// <summary>Closes every message box that is open and keeps its caption and text.</summary>
         public static void CloseMessageBoxes(List<string> texts)
         {

@@ -309,8 +309,9 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
             }
         }
 
+        /// <summary>Tells whether the file's rows were handed on; a malformed file returns false.</summary>
         [Obsolete]
-        internal static void Import(FileInfo source, IEnumerable<Type> types, string[] delimiters)
+        internal static bool Import(FileInfo source, IEnumerable<Type> types, string[] delimiters)
         {
             if(types == null)
             {
@@ -367,7 +368,7 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
                         // A malformed file reopens the dialog with fixed types and ";" as the
                         // delimiter, ignoring the arguments passed in, then stops this import.
                         Import(new[] { typeof(ClientInfo), typeof(CardInfo) }, new[] { ";" });
-                        return;
+                        return false;
                     }
                 }
 
@@ -398,6 +399,8 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
             {
                 helper.Import(o.Key, o.Value);
             }
+
+            return true;
         }
 
         private static IEnumerable<string> GetProperties(Type type)

@@ -62,20 +62,29 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.Client
                 return;
             }
 
-            MessageBox.Show(ImportEntities(source), Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            var message = ImportEntities(source);
+            if (message != null)
+            {
+                MessageBox.Show(message, Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+
             RefreshEntities(sender, EventArgs.Empty);
         }
 
         /// <summary>
-        /// Импортирует клиентов из файла и возвращает сообщение о результате.
+        /// Импортирует клиентов из файла и возвращает сообщение о результате; null, если файл имеет
+        /// неверный формат (об этом ImportManager уже сообщил).
         /// </summary>
         internal string ImportEntities(FileInfo source)
         {
             // Clients take the import path of the legacy entry (ImportHelper.ImportClients); the
-            // audit event is written only when it ends without an error.
+            // audit event is written only when the file's rows were handed on without an error.
             try
             {
-                ImportManager.Import(source, new[] { typeof(ClientInfo) }, new[] { ImportDelimiter });
+                if (!ImportManager.Import(source, new[] { typeof(ClientInfo) }, new[] { ImportDelimiter }))
+                {
+                    return null;
+                }
             }
             catch (Exception ex)
             {
