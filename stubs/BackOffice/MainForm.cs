@@ -60,11 +60,7 @@ namespace BackOffice
                 });
             plugin.SetAdapter(new HostAdapter(Log));
             // As a WinForms host on .NET does, an exception from a screen is shown and the host goes on.
-            Application.ThreadException += (sender, e) =>
-                {
-                    Log(e.Exception.GetType().Name + ": " + e.Exception.Message);
-                    MessageBox.Show(this, e.Exception.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                };
+            Application.ThreadException += (sender, e) => ShowError(e.Exception);
             FormClosed += (sender, e) => plugin.SaveSettings();
         }
 
@@ -135,25 +131,40 @@ namespace BackOffice
                 return;
             }
 
-            if (entry.GetControl != null)
+            // An entry's exception is shown here, so that the tree's own click event ends normally
+            // (Mono's TreeView, left mid-click, would open this entry again on the next double-click).
+            try
             {
-                ShowControl(node.Text, entry.GetControl());
-            }
-            else if (entry.GetForm != null)
-            {
-                // A getter that returns null has refused to open its form.
-                using (var form = entry.GetForm())
+                if (entry.GetControl != null)
                 {
-                    if (form != null)
+                    ShowControl(node.Text, entry.GetControl());
+                }
+                else if (entry.GetForm != null)
+                {
+                    // A getter that returns null has refused to open its form.
+                    using (var form = entry.GetForm())
                     {
-                        form.ShowDialog(this);
+                        if (form != null)
+                        {
+                            form.ShowDialog(this);
+                        }
                     }
                 }
+                else
+                {
+                    entry.Run();
+                }
             }
-            else
+            catch (Exception ex)
             {
-                entry.Run();
+                ShowError(ex);
             }
+        }
+
+        private void ShowError(Exception ex)
+        {
+            Log(ex.GetType().Name + ": " + ex.Message);
+            MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void ShowControl(string title, Control control)
