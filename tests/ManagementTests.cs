@@ -286,9 +286,9 @@ namespace Tests
             var group = AddedGroup();
             var file = Path.Combine(Path.GetTempPath(), "cards-" + unique + ".csv");
             File.WriteAllText(file,
-                              "cardexternalid;cardnumber;acessorgroupname;activitystatus" + Environment.NewLine
-                              + "IA" + unique + ";NA" + unique + ";" + group.Name + ";" + Status(ActivityStatus.Active) + Environment.NewLine
-                              + "IB" + unique + ";NB" + unique + ";" + group.Name + ";" + Status(ActivityStatus.Inactive) + Environment.NewLine,
+                              "cardexternalid;cardnumber;acessorgroupname;activitystatus;name;notificationperiod" + Environment.NewLine
+                              + "IA" + unique + ";NA" + unique + ";" + group.Name + ";" + Status(ActivityStatus.Active) + ";Владелец " + unique + ";" + Environment.NewLine
+                              + "IB" + unique + ";NB" + unique + ";" + group.Name + ";" + Status(ActivityStatus.Inactive) + ";;" + Environment.NewLine,
                               new UTF8Encoding(true));
             try
             {

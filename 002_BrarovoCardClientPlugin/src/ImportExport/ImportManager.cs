@@ -179,7 +179,7 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
                 Code = values.GetOrDefault("clientcode"),
                 Name = values.GetOrDefault("name"),
                 Email = values.GetOrDefault("email"),
-                NotificationPeriods = values.ContainsKey("notificationperiod") ? new []{ (IntervalType)TypeDescriptor.GetConverter(typeof(IntervalType)).ConvertFromString(values.GetOrDefault("notificationperiod"))} : null,
+                NotificationPeriods = !String.IsNullOrEmpty(values.GetOrDefault("notificationperiod")) ? new []{ (IntervalType)TypeDescriptor.GetConverter(typeof(IntervalType)).ConvertFromString(values.GetOrDefault("notificationperiod"))} : null,
                 Organization = organization
             };
         }
