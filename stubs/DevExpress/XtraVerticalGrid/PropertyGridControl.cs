@@ -57,6 +57,11 @@ namespace DevExpress.XtraVerticalGrid
             base.Refresh();
         }
 
+        /// <summary>Each editor writes its value to the bound property as it changes, so none is left to post.</summary>
+        public void PostEditor()
+        {
+        }
+
         private void Rebuild()
         {
             table.SuspendLayout();

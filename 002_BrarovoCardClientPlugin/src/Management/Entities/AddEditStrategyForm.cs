@@ -226,6 +226,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 		/// </summary>
 		private void EditorUseSourceCheckedChanged(object sender, EventArgs e)
 		{
+			propGridCtrlProperties.PostEditor();
 			FillCounterCodeComboBox();
 		}
 
@@ -326,6 +327,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 				counterCode.Properties.RowEdit = comboCounterType;
 				propGridCtrlProperties.Rows.Add(counterCode);
 				propGridCtrlProperties.SelectedObject = Strategy;
+				FillCounterCodeComboBox();
 			}
 
 			// Account types are offered in the member picker only for an
@@ -360,6 +362,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			}
 
 			List<string> counterCodes = new List<string>();
+			bool firstMember = true;
 			// The UseSource flag decides whether counter codes come from the source members or the
 			// destination members.
 			foreach (var member in strategy.UseSource ? sources : destinations)
@@ -382,8 +385,9 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 						// the member.
 						if (account.AccountType.Equals(member.AccountType))
 						{
-							if (counterCodes.Count == 0)
+							if (firstMember)
 							{
+								firstMember = false;
 								counterCodes.AddRange(account.Counters.Where(co => !co.IsDeleted).Select(counter => counter.Code));
 							}
 							else
