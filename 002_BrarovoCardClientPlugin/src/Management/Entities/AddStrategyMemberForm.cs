@@ -43,11 +43,11 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         internal AddStrategyMemberForm(IEnumerable<StrategyMember> strategyMembers, bool useAccountType,
             IEnumerable<Presentation.DTO.AccountType> accountTypesToUse) : this()
         {
-            // The member list is bound before useAccountType and accountTypes are assigned. Any
-            // selection event raised by binding runs the handler with the defaults, true and null.
-            listBoxMember.DataSource = strategyMembers;
+            // The member list is bound after useAccountType and accountTypes are assigned, so any
+            // selection event raised by binding runs the handler with the passed values.
             this.useAccountType = useAccountType;
             accountTypes = accountTypesToUse;
+            listBoxMember.DataSource = strategyMembers;
             RefreshDataSource();
         }
 
@@ -97,7 +97,10 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
                 }
             }
 
-            listBoxAccountType.SelectedIndex = 0;
+            if(listBoxAccountType.Items.Count > 0)
+            {
+                listBoxAccountType.SelectedIndex = 0;
+            }
         }
 
         // Обрабатывает принятие выбора.
