@@ -159,6 +159,19 @@ namespace Tests
             card = EntityControllerLocator.Instance.GetController<CardAccessor>().GetFull(card);
             Assert.Equal(new[] { group.Name, "N" + unique, accountType.Name }, new[] { card.Group.Name, card.Number, card.Accounts.Single().AccountType.Name });
             Assert.Contains(string.Format(ManagementResources.AccessorAddEventComment, card), adapter.Created);
+
+            // Opened for editing and confirmed, the card keeps the date it was made.
+            var index = Rows<CardAccessor>(ManagementResources.AccessorViewTitle).FindIndex(item => item.Id == card.Id);
+            var view = View(ManagementResources.AccessorViewTitle);
+            var cells = Cells(Find<GridControl>(view).Single());
+            cells.CurrentCell = cells.Rows[index].Cells[0];
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Next<AddEditCardAccessorForm>(form => Click(form, "buttonOk"));
+                Click(view, "btnAccessorsEdit");
+            }
+
+            Assert.Equal(card.CreationDate, EntityControllerLocator.Instance.GetController<CardAccessor>().GetFull(card).CreationDate);
         }
 
         [Fact]

@@ -210,9 +210,11 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
                                           ? new DateTime?(dateEditActivationFromDate.DateTime.Date)
                                           : null;
           
-            // The creation date is set to the current time on every OK, also when an existing
-            // accessor is edited.
-            Accessor.CreationDate = DateTime.Now;
+            // The creation date is set to the current time only when the accessor has none yet.
+            if (Accessor.CreationDate == default(DateTime))
+            {
+                Accessor.CreationDate = DateTime.Now;
+            }
             Accessor.ExternalId = editExternalId.Text;
             Accessor.Group = (Presentation.DTO.AccessorGroup)comboAccessorGroup.SelectedItem;
             // The empty client item at the top of the owner list stands for "no owner" and is
@@ -234,6 +236,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
             }
             else
             {
+                Accessor.DeactivationDate = null;
                 Accessor.TimeToLive = checkDeactivation.Checked ? Convert.ToInt32(spinEditDeactivation.Value) : (int?) null;
             }
 
