@@ -67,6 +67,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CounterType
         private void RefreshData()
         {
             textName.Text = CounterType.Name;
+            textName_EditValueChanged( textName, EventArgs.Empty );
             // Changing Checked raises CheckedChanged, which disables the source list for text
             // counters.
             checkTextValueField.Checked = CounterType.IsTextValue;
