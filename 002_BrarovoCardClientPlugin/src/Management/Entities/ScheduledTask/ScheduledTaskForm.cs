@@ -165,7 +165,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.ScheduledTask
             ScheduledTask.Organization = (Organization)comboOrganization.SelectedItem;
             ScheduledTask.Service = (Service)comboService.SelectedItem;
             ScheduledTask.IntervalType = (IntervalType)radioSchedule.EditValue;
-            ScheduledTask.Value = (decimal)textValue.EditValue;
+            ScheduledTask.Value = Convert.ToDecimal(textValue.EditValue);
             ScheduledTask.Comment = memoComment.Text;
         }
 
