@@ -29,14 +29,11 @@ namespace Brarovo.Card.Client.Plugin.Management
         public bool UseAccountType { get; protected set; }
 
         /// <summary>
-        /// Combines both hashes only when both parts are set, so members equal under Equals with
-        /// the same account type hash alike.
+        /// Uses only the member's hash, since Equals can match a member with an account type to
+        /// one without it, so such instances must hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            if (Member != null && AccountType != null)
-                return Member.GetHashCode() ^ AccountType.GetHashCode();
-
             if (Member != null)
                 return Member.GetHashCode();
 
