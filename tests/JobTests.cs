@@ -363,6 +363,14 @@ namespace Tests
             Assert.Equal(DialogResult.OK, restore.DialogResult);
             Assert.False(Pos(c => c.GetAccessor(card.ExternalId)).IsDeleted);
             Assert.Single(adapter.Created);
+
+            // The form opens in the simple view with no choice ticked: the typed number is the card's.
+            var simple = Shown(plugin.GetDeleteCardForm());
+            Get<TextEdit>(simple, "textNumber").Text = card.Number;
+            Click(simple, "btnOk");
+
+            Assert.Equal(DialogResult.OK, simple.DialogResult);
+            Assert.True(Pos(c => c.GetAccessor(card.ExternalId)).IsDeleted);
         }
 
         [Fact]

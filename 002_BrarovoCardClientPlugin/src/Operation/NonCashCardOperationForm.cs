@@ -168,7 +168,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
 			isSimple = simple;
 			// The simple view hides the track input, so selection moves to the number before
 			// hiding to avoid leaving a hidden editor selected.
-			if (isSimple && radioExternalId.Checked)
+			if (isSimple && !radioNumber.Checked)
 			{
 				radioNumber.Checked = true;
 			}
