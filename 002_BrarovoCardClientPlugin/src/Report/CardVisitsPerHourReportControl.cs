@@ -219,7 +219,7 @@ namespace Brarovo.Card.Client.Plugin.Report
             {
                 // Columns are created before rows are added, so the grid has every hour column
                 // when it asks for values.
-                GenerateUnboundedColumns(visits.MinHour, visits.MaxHour);
+                WinFormsHelper.ExecuteInOwnThread(gridCtrlMain, () => GenerateUnboundedColumns(visits.MinHour, visits.MaxHour));
                 records.AddRange(visits.Items.Select(VisitReportRecord.Create));
             }
         }
@@ -324,7 +324,7 @@ namespace Brarovo.Card.Client.Plugin.Report
 
             foreach (var band in bands)
             {
-                bandedGridViewMain.Bands.Remove(band);
+                WinFormsHelper.ExecuteInOwnThread(gridCtrlMain, () => bandedGridViewMain.Bands.Remove(band));
             }
         }
 
