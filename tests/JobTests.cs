@@ -83,7 +83,7 @@ namespace Tests
             Assert.True(messageBoxes.Count == 0, "Unexpected message boxes: " + string.Join(" | ", messageBoxes));
         }
 
-        // ---- J3: the operation test console ----
+        // ---- the operation test console ----
 
         [Fact]
         public void OperationConsoleExecutesAnOperationOnTheCard()
@@ -136,7 +136,7 @@ namespace Tests
                 Get<MemoEdit>(console, "memoEdit1").Text);
         }
 
-        // ---- J4: create one card ----
+        // ---- create one card ----
 
         [Fact]
         public void CreateCardFormCreatesTheCard()
@@ -164,7 +164,7 @@ namespace Tests
             Assert.Equal(scene.AccountType.Id, card.Accounts.Single().AccountType.Id);
         }
 
-        // ---- J5: create a batch of cards ----
+        // ---- create a batch of cards ----
 
         [Fact]
         public void MultiCreateCardFormCreatesTheBatch()
@@ -185,7 +185,7 @@ namespace Tests
             Assert.Single(adapter.Created);
         }
 
-        // ---- J6: register cards with an initial balance ----
+        // ---- register cards with an initial balance ----
 
         [Fact]
         public void RegistrateCardsFormRegistersCardsWithACharge()
@@ -213,7 +213,7 @@ namespace Tests
             Assert.Single(adapter.Created);
         }
 
-        // ---- J7: a card operation by its code ----
+        // ---- a card operation by its code ----
 
         [Fact]
         public void CardOperationFormExecutesTheOperationByItsCode()
@@ -274,7 +274,7 @@ namespace Tests
             Assert.Equal(1000m, Balance(scene.Organization));
         }
 
-        // ---- J8: transfer between organizations ----
+        // ---- transfer between organizations ----
 
         [Fact]
         public void OrganizationTransferFormMovesTheAmount()
@@ -311,7 +311,7 @@ namespace Tests
             Assert.Equal(70m, Balance(destination));
         }
 
-        // ---- J9: cancel the card's last operation ----
+        // ---- cancel the card's last operation ----
 
         [Fact]
         public void CancelLastOperationFormAbortsTheLastOperation()
@@ -338,7 +338,7 @@ namespace Tests
             Assert.Equal(990m, Balance(scene.Organization));
         }
 
-        // ---- J10: delete and restore a card ----
+        // ---- delete and restore a card ----
 
         [Fact]
         public void DeleteAndRestoreFormsDeleteAndRestoreTheCard()
@@ -390,7 +390,7 @@ namespace Tests
             Assert.False(Pos(c => c.GetAccessor(card.ExternalId)).IsDeleted);
         }
 
-        // ---- J2: administration ----
+        // ---- administration ----
 
         [Fact]
         public void AdministrationControlListsRenamesServersAndTogglesReplication()
@@ -457,7 +457,7 @@ namespace Tests
             Assert.Equal(ExternalServiceRequestStatus.Processed, items.Single(item => item.Id == request.Id).Status);
         }
 
-        // ---- J11: CSV import ----
+        // ---- CSV import ----
 
         [Fact]
         public void ImportFromCsvImportsTheCards()
