@@ -9,7 +9,7 @@ OUT=artifacts; mkdir -p "$OUT"
 SERVER=stubs/CardServer/bin/$CONFIG/net48/CardServer.exe
 HOST=stubs/BackOffice/bin/$CONFIG/net48/BackOffice.exe
 
-newer() { [ -n "$(find 001_Brarovo 002_BrarovoCardClientPlugin stubs Directory.Build.props -newer "$1" -type f \
+newer() { [ -n "$(find Brarovo BrarovoCardClientPlugin stubs Directory.Build.props -newer "$1" -type f \
   \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' -o -name '*.config' -o -name '*.settings' -o -name '*.props' \) \
   -not -path '*/bin/*' -not -path '*/obj/*' -print -quit)" ]; }
 if [ ! -f "$SERVER" ] || [ ! -f "$HOST" ] || newer "$SERVER" || newer "$HOST"; then
