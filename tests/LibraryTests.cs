@@ -138,7 +138,7 @@ namespace Tests
                 var echo = caller.Factory<ICultureEcho>();
                 Assert.Same(echo, caller.Factory<ICultureEcho>());
                 var management = caller.Factory<IManagementService>();
-                Assert.NotSame((object)echo, management);
+                Assert.NotSame(echo, management);
                 Assert.Equal(2, caller.CachedFactories);
 
                 Assert.Equal(new Uri("http://127.0.0.1:18001/echo"), echo.Endpoint.Address.Uri);

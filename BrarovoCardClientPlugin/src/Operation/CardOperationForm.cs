@@ -217,7 +217,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
                 // A new Guid is generated for every execution, so each press of OK sends a
                 // distinct operation. The amount is limited to 1,000,000,000 and shown with two
                 // decimals.
-                posClient.Execute(Guid.NewGuid(), (Processable)organization, (Processable)accessor, serviceName, textValue.Value);
+                posClient.Execute(Guid.NewGuid(), organization, accessor, serviceName, textValue.Value);
             });
         }
 

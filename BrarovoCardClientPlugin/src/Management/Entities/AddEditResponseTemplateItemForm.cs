@@ -89,7 +89,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         private void RefreshDataSource(IEnumerable<StrategyMember> sources, IEnumerable<StrategyMember> destinations, bool accountCounters)
         {
             spinPosition.Value = ResponseItem.Position;
-            comboValueRetriever.SelectedItem = TypeDescriptor.GetConverter(typeof(ValueRetrieverType)).ConvertToString((object)ResponseItem.RetrieverType);
+            comboValueRetriever.SelectedItem = TypeDescriptor.GetConverter(typeof(ValueRetrieverType)).ConvertToString(ResponseItem.RetrieverType);
             // A disabled comment is shown as empty, so saving without typing also leaves it
             // disabled.
             memoComment.Text = ResponseItem.EnableComment ? ResponseItem.Comment : "";
