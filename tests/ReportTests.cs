@@ -83,8 +83,7 @@ namespace Tests
                 foreach (var card in new[] { Card1, Card2 })
                 {
                     card.Counters = new[] { new AccountableCounter { Id = Guid.NewGuid(), Code = "visits", CounterType = VisitsType, Filters = new[] { Pass.Id.ToString() } } };
-                    var added = card;
-                    Assert.True(ClientCallHelper.ExecuteManagementCall(c => c.AddAccessor(added)));
+                    Assert.True(ClientCallHelper.ExecuteManagementCall(c => c.AddAccessor(card)));
                 }
 
                 // Card 1: a top-up of 1000 at X, cancelled; top-ups of 100 at X and 50 at Y, one pass at X. Card 2: a top-up of 30 at Y, two passes at X.

@@ -191,8 +191,7 @@ namespace Brarovo.Card.Client.Plugin.Operation {
 		private void SelectAccessorGroup(Brarovo.Card.Presentation.DTO.AccessorGroup accessorGroup) {
 			// Accounts and counters are copied from the group's template, so editing them here
 			// changes only the new card and never the group itself.
-			List<Brarovo.Card.Presentation.DTO.Account> available = accessorGroup.AccessorTemplate.Accounts.Where(item => !item.IsDeleted).Select(item => item.Copy(false)).ToList();
-			listBoxAccounts.DataSource = available;
+			listBoxAccounts.DataSource = accessorGroup.AccessorTemplate.Accounts.Where(item => !item.IsDeleted).Select(item => item.Copy(false)).ToList();
 			listBoxAccounts.Refresh();
 			// The list is replaced rather than refilled, so the list box is rebound to the new
 			// instance; the counter buttons index into this same list by SelectedIndex.

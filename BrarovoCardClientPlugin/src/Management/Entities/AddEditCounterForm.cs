@@ -611,10 +611,8 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
         /// <param name="limitOperations">Список с ограничениями.</param>
         private void SetLimitOperations(IEnumerable<Guid> services, ListBoxControl limitOperations)
         {
-            foreach (Guid guid in services)
+            foreach (Guid id in services)
             {
-                // The loop variable is copied before it is captured by the lambda.
-                Guid id = guid;
                 var item = operations.FirstOrDefault(operation => operation.Id == id);
 
                 // Ids not found among operations are dropped here, so saving the form removes them

@@ -77,8 +77,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
                 // picking any other group replaces them with copies of that group's template.
                 if (group.Equals(Accessor.Group))
                 {
-                    List<Presentation.DTO.Account> accountsLst = Accessor.Accounts.Where(item => !item.IsDeleted).ToList();
-                    listBoxAccounts.DataSource = accountsLst;
+                    listBoxAccounts.DataSource = Accessor.Accounts.Where(item => !item.IsDeleted).ToList();
                     listBoxAccounts.Refresh();
 
                     // The counters field is rebuilt here and rebound, so add, edit and remove act

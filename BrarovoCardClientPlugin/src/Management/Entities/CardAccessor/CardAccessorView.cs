@@ -39,10 +39,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
 
         protected virtual void OnImportEntities()
         {
-            // Copying to a local keeps an unsubscribe between the null check and the call from
-            // causing a null reference.
-            var handler = ImportEntities;
-            handler?.Invoke(this, EventArgs.Empty);
+            ImportEntities?.Invoke(this, EventArgs.Empty);
         }
 
         #region Handlers

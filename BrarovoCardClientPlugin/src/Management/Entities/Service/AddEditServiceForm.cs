@@ -161,8 +161,7 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.Service
                     // First() throws InvalidOperationException if no payment type has this display
                     // value, and with duplicate values the first key wins, so display names must
                     // be unique within paymentTypes.
-                    var selectedPaymentType = paymentTypes.First(paymentType => paymentType.Value == paymentTypeName);
-                    var paymentTypeId = selectedPaymentType.Key;
+                    var paymentTypeId = paymentTypes.First(paymentType => paymentType.Value == paymentTypeName).Key;
                     // Checked adds the code once and unchecked removes it, so saving twice with
                     // the same ticks leaves Externals unchanged and never holds duplicates.
                     if (checkedListBoxItem.CheckState == System.Windows.Forms.CheckState.Checked
