@@ -121,9 +121,9 @@ namespace Brarovo.Card.Client.Plugin
         {
             // Construction and Initialize are separate steps; the form is returned even if
             // Initialize reports nothing.
-            var paymentForm = new Operation.CreateCardOperationForm(this.cardAdapter);
-            paymentForm.Initialize();
-            return paymentForm;
+            var createCardForm = new Operation.CreateCardOperationForm(this.cardAdapter);
+            createCardForm.Initialize();
+            return createCardForm;
         }
 
         /// <summary>
@@ -132,12 +132,12 @@ namespace Brarovo.Card.Client.Plugin
         /// <returns>Контрол создания карт</returns>
         public System.Windows.Forms.Form GetMultiCreateCardForm()
         {
-            var cardOperationForm = new Operation.MultiCreateCardOperationForm();
+            var multiCreateForm = new Operation.MultiCreateCardOperationForm();
             // Unlike the single-card form, failed initialization gives the caller null instead of
             // a form, so callers must check for null before showing it.
-            if (!cardOperationForm.Initialize(this.cardAdapter))
+            if (!multiCreateForm.Initialize(this.cardAdapter))
                 return null;
-            return cardOperationForm;
+            return multiCreateForm;
         }
 
         /// <summary>
@@ -217,9 +217,9 @@ namespace Brarovo.Card.Client.Plugin
         /// </summary>
         public System.Windows.Forms.UserControl GetCardExpensesReportControl()
         {
-            var cardVisitsReportControl = new Report.CardExpensesReportControl();
-            cardVisitsReportControl.Initialize();
-            return cardVisitsReportControl;
+            var report = new Report.CardExpensesReportControl();
+            report.Initialize();
+            return report;
         }
 
         /// <summary>
@@ -227,9 +227,9 @@ namespace Brarovo.Card.Client.Plugin
         /// </summary>
         public System.Windows.Forms.UserControl GetCardTurnoverReportControl()
         {
-            var cardVisitsReportControl = new Report.CardTypeTurnoverReportControl();
-            cardVisitsReportControl.Initialize();
-            return cardVisitsReportControl;
+            var report = new Report.CardTypeTurnoverReportControl();
+            report.Initialize();
+            return report;
         }
 
         /// <summary>
@@ -289,9 +289,9 @@ namespace Brarovo.Card.Client.Plugin
         /// </summary>
         public System.Windows.Forms.UserControl GetCardTurnoverByOrganizationReportControl()
         {
-            var cardVisitsReportControl = new Report.CardTypeByOrganizationTurnoverReportControl();
-            cardVisitsReportControl.Initialize();
-            return cardVisitsReportControl;
+            var report = new Report.CardTypeByOrganizationTurnoverReportControl();
+            report.Initialize();
+            return report;
         }
 
         /// <summary>
@@ -309,9 +309,9 @@ namespace Brarovo.Card.Client.Plugin
         /// </summary>
         public System.Windows.Forms.UserControl GetCashFlowByCardTypeOrganizationReportControl()
         {
-            var cardVisitsReportControl = new Report.CashFlowByCardTypeOrganizationReportControl();
-            cardVisitsReportControl.Initialize();
-            return cardVisitsReportControl;
+            var report = new Report.CashFlowByCardTypeOrganizationReportControl();
+            report.Initialize();
+            return report;
         }
 
         /// <summary>

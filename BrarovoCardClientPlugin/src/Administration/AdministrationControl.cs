@@ -147,15 +147,15 @@ namespace Brarovo.Card.Client.Plugin.Administration
             {
                 try
                 {
-                    var server = ClientCallHelper.ExecuteManagementCall(client => client.GetAllRegisteredServers());
-                    if (server != null)
+                    var servers = ClientCallHelper.ExecuteManagementCall(client => client.GetAllRegisteredServers());
+                    if (servers != null)
                     {
                         // BeginDataUpdate/EndDataUpdate stop the grid from repainting on the empty
                         // list between Clear and AddRange.
                         gridViewPOSServers.BeginDataUpdate();
 
                         this.registeredServers.Clear();
-                        this.registeredServers.AddRange(server);
+                        this.registeredServers.AddRange(servers);
 
                         gridViewPOSServers.EndDataUpdate();
 

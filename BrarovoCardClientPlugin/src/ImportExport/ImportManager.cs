@@ -385,8 +385,8 @@ namespace Brarovo.Card.Client.Plugin.ImportExport
                         foreach (var property in p.Value)
                         {
                             var value = line[columns[property]];
-                            var converter = p.Key.GetProperty(property).PropertyType;
-                            var val = TypeDescriptor.GetConverter(converter).ConvertFromString(value);
+                            var propertyType = p.Key.GetProperty(property).PropertyType;
+                            var val = TypeDescriptor.GetConverter(propertyType).ConvertFromString(value);
 
                             p.Key.InvokeMember(property, BindingFlags.Instance | BindingFlags.Public | BindingFlags.SetProperty, null, o, new[] { val });
                         }

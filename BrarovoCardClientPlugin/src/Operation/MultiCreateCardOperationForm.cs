@@ -32,10 +32,10 @@ namespace Brarovo.Card.Client.Plugin.Operation
 
     private void btnOk_Click(object sender, EventArgs e)
     {
-      AccessorGroup ac = comboAccessorGroup.SelectedItem as AccessorGroup;
+      AccessorGroup accessorGroup = comboAccessorGroup.SelectedItem as AccessorGroup;
       // Returning None keeps the dialog open when no group is selected or creation failed; the
       // button's own OK result would otherwise close it.
-      DialogResult = ac != null && Process(ac)
+      DialogResult = accessorGroup != null && Process(accessorGroup)
                        ? DialogResult.OK
                        : DialogResult.None;
     }
@@ -96,7 +96,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
       // and also by the Int64 rule in the handlers.
       spinCardAmount.Properties.MaxValue = Settings.Default.AccesorMultiCreateMaxCount;
       AccessorGroup[] accessorGroups =
-        ClientCallHelper.ExecuteManagementCall(posClient => posClient.GetAccessorGroups());
+        ClientCallHelper.ExecuteManagementCall(client => client.GetAccessorGroups());
       // A null group list means the server call failed; the caller should not show the form then.
       if (accessorGroups == null)
       {

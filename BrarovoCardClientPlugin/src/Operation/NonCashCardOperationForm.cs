@@ -46,7 +46,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
 			SetType();
 		}
 
-		private void DeleteCardOperationForm_Load(object sender, EventArgs e)
+		private void NonCashCardOperationForm_Load(object sender, EventArgs e)
 		{
 			// The header is set again on Load, after the constructor has set it; the form always
 			// opens in the simple view.
@@ -382,7 +382,7 @@ namespace Brarovo.Card.Client.Plugin.Operation
 			this.Name = "NonCashCardOperationForm";
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
-			this.Load += new EventHandler(this.DeleteCardOperationForm_Load);
+			this.Load += new EventHandler(this.NonCashCardOperationForm_Load);
 			((System.ComponentModel.ISupportInitialize)(this.panelHeader)).EndInit();
 			this.panelHeader.ResumeLayout(false);
 			this.panelHeader.PerformLayout();

@@ -313,18 +313,18 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities
 			}
 			else if (Strategy is CounterValueTransferStrategy)
 			{
-				var useAccount = GetEditorRow("UseSource", AdministrationResources.UseTheSource);
+				var useSource = GetEditorRow("UseSource", AdministrationResources.UseTheSource);
 				DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
 				check.CheckedChanged += EditorUseSourceCheckedChanged;
-				useAccount.Properties.RowEdit = check;
-				propGridCtrlProperties.Rows.Add(useAccount);
+				useSource.Properties.RowEdit = check;
+				propGridCtrlProperties.Rows.Add(useSource);
 				var counterCode = GetEditorRow("CounterCode", AdministrationResources.Property);
-				DevExpress.XtraEditors.Repository.RepositoryItemComboBox comboCounterType =
+				DevExpress.XtraEditors.Repository.RepositoryItemComboBox comboCounterCode =
 					new DevExpress.XtraEditors.Repository.RepositoryItemComboBox
 					{
 						TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor
 					};
-				counterCode.Properties.RowEdit = comboCounterType;
+				counterCode.Properties.RowEdit = comboCounterCode;
 				propGridCtrlProperties.Rows.Add(counterCode);
 				propGridCtrlProperties.SelectedObject = Strategy;
 				FillCounterCodeComboBox();

@@ -293,17 +293,17 @@ namespace Brarovo.Card.Client.Plugin.Management.Entities.CardAccessor
             if (listBoxCounters.SelectedValue != null)
             {
                 using (
-                    AddEditCounterForm addCounter = new AddEditCounterForm(
+                    AddEditCounterForm editCounter = new AddEditCounterForm(
                         LocalizationResources.EditProperty, listBoxCounters.SelectedValue as Presentation.DTO.AccountableCounter, GetServiceFilter(),
                         LocalizationResources.ConsiderSurgery,
                         services,
                         counterTypes))
                 {
-                    if (addCounter.ShowDialog(this) == DialogResult.OK)
+                    if (editCounter.ShowDialog(this) == DialogResult.OK)
                     {
                         // The edited counter replaces the old one at the same index in the
                         // counters list, which the list box is bound to.
-                        counters[listBoxCounters.SelectedIndex] = addCounter.Counter;
+                        counters[listBoxCounters.SelectedIndex] = editCounter.Counter;
                         listBoxCounters.Refresh();
                     }
                 }
