@@ -51,7 +51,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>An index outside the items is ignored, as in the list boxes.</summary>
+        /// <summary>An index outside the items is ignored.</summary>
         public override int SelectedIndex
         {
             get { return base.SelectedIndex; }

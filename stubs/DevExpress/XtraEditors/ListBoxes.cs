@@ -33,19 +33,6 @@ namespace DevExpress.XtraEditors
 
         public new event EventHandler SelectedValueChanged;
 
-        /// <summary>An index outside the items is ignored.</summary>
-        public override int SelectedIndex
-        {
-            get { return base.SelectedIndex; }
-            set
-            {
-                if (value >= -1 && value < Items.Count)
-                {
-                    base.SelectedIndex = value;
-                }
-            }
-        }
-
         public override void Refresh()
         {
             if (dataSource != null)
