@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using System.Threading;
 using Brarovo.Card.Presentation.DTO;
 using Brarovo.Card.WCF;
@@ -134,8 +135,11 @@ namespace Tests
             using (var caller = new InspectableCaller())
             {
                 caller.SetConfigurationFile(this.WriteConfig("first.config", "http://127.0.0.1:18001"));
+                caller.ClientCredentials = new ClientCredentials();
+                caller.ClientCredentials.UserName.UserName = "operator";
 
                 var echo = caller.Factory<ICultureEcho>();
+                Assert.Equal("operator", echo.Credentials.UserName.UserName);
                 Assert.Same(echo, caller.Factory<ICultureEcho>());
                 var management = caller.Factory<IManagementService>();
                 Assert.NotSame(echo, management);

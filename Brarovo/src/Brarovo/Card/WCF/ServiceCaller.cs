@@ -97,6 +97,11 @@ namespace Brarovo.Card.WCF
 				// The UI culture of the thread that first builds the factory is fixed into it;
 				// later calls reuse that culture until the cache is cleared.
 				factory.Endpoint.Behaviors.Add(new InternationalizationBehavior(Thread.CurrentThread.CurrentUICulture.Name));
+				if (this.ClientCredentials != null)
+				{
+					factory.Endpoint.Behaviors.Remove<ClientCredentials>();
+					factory.Endpoint.Behaviors.Add(this.ClientCredentials);
+				}
 
 				factory.Open();
 				this.cache[typeof(TService)] = factory;
