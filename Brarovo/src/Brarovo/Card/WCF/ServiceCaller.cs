@@ -134,7 +134,14 @@ namespace Brarovo.Card.WCF
 			}
 			finally
 			{
-				serviceObject.Close();
+				if (serviceObject.State == CommunicationState.Faulted)
+				{
+					serviceObject.Abort();
+				}
+				else
+				{
+					serviceObject.Close();
+				}
 			}
 		}
 	}
